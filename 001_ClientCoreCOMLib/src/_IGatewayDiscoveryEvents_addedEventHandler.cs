@@ -1,0 +1,10 @@
+namespace ClientCoreCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// This managed handler is hidden from COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IGatewayDiscoveryEvents_addedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IGatewayInfo gateway);
+}
