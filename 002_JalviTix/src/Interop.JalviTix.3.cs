@@ -247,6 +247,18 @@ namespace JalviTix {
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void unZoom();
+        
+        public virtual extern event _IWindowEvents_clickedEventHandler clicked;
+        public virtual extern event _IWindowEvents_dblClickedEventHandler dblClicked;
+        public virtual extern event _IWindowEvents_mouseDownEventHandler mouseDown;
+        public virtual extern event _IWindowEvents_mouseUpEventHandler mouseUp;
+        public virtual extern event _IWindowEvents_mouseMoveEventHandler mouseMove;
+        public virtual extern event _IWindowEvents_keyDownEventHandler keyDown;
+        public virtual extern event _IWindowEvents_keyUpEventHandler keyUp;
+        public virtual extern event _IWindowEvents_dragEnterEventHandler dragEnter;
+        public virtual extern event _IWindowEvents_dragLeaveEventHandler dragLeave;
+        public virtual extern event _IWindowEvents_dragOverEventHandler dragOver;
+        public virtual extern event _IWindowEvents_droppedEventHandler dropped;
     }
     
     /// <summary>

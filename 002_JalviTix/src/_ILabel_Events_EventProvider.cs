@@ -615,7 +615,7 @@ namespace JalviTix
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			// Stops the runtime from finalizing this object again once Dispose has run.
 			GC.SuppressFinalize(this);
 		}
