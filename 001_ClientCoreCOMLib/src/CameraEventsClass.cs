@@ -82,5 +82,7 @@ namespace ClientCoreCOMLib
 		[DispId(1000)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool equals([In][MarshalAs(UnmanagedType.Interface)] IService service);
+
+		public virtual extern event _ICameraEvents_snapshotReceivedEventHandler snapshotReceived;
 	}
 }

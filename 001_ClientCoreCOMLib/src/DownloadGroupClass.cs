@@ -29,5 +29,7 @@ namespace ClientCoreCOMLib
 		[DispId(3)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void cancel([In] bool removePartialData);
+
+		public virtual extern event _IDownloadGroupEvents_stoppedEventHandler stopped;
 	}
 }

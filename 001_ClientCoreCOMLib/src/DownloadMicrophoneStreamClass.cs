@@ -38,5 +38,13 @@ namespace ClientCoreCOMLib
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void downloadEx([In][ComAliasName("ClientCoreCOMLib.StreamQuality")] StreamQuality StreamQuality, [In] DateTime begin, [In] DateTime end, [In] bool paused, [In] bool signed_);
+
+		public virtual extern event _IStream_Events_startedEventHandler started;
+		public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+		public virtual extern event _IStream_Events_failedEventHandler failed;
+		public virtual extern event _IStream_Events_unboundEventHandler unbound;
+		public virtual extern event _IStream_Events_reboundEventHandler rebound;
+		public virtual extern event _IStream_Events_changedEventHandler changed;
+		public virtual extern event _IProgressEvents_progressEventHandler progress;
 	}
 }

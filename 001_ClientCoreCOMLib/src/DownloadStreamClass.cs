@@ -30,5 +30,12 @@ namespace ClientCoreCOMLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(801)]
 		public virtual extern void close();
+
+		public virtual extern event _IStream_Events_startedEventHandler started;
+		public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+		public virtual extern event _IStream_Events_failedEventHandler failed;
+		public virtual extern event _IStream_Events_unboundEventHandler unbound;
+		public virtual extern event _IStream_Events_reboundEventHandler rebound;
+		public virtual extern event _IStream_Events_changedEventHandler changed;
 	}
 }

@@ -42,5 +42,9 @@ namespace ClientCoreCOMLib
 		[DispId(5)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int requestRecent([In][MarshalAs(UnmanagedType.Interface)] IService service, [In] uint maxEvents, [In][ComAliasName("ClientCoreCOMLib.EventType")] EventType EventType);
+
+		public virtual extern event _IEventCacheEvents_responseEventHandler response;
+		public virtual extern event _IEventCacheEvents_eventsReceivedEventHandler eventsReceived;
+		public virtual extern event _IEventCacheEvents_eventsUpdatedEventHandler eventsUpdated;
 	}
 }

@@ -25,5 +25,8 @@ namespace ClientCoreCOMLib
     [DispId(3)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void stop();
+
+    public virtual extern event _IGatewayDiscoveryEvents_addedEventHandler added;
+    public virtual extern event _IGatewayDiscoveryEvents_removedEventHandler removed;
   }
 }

@@ -281,6 +281,15 @@ namespace ClientCoreCOMLib
         extern void IServerStream.close();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IPlaybackControl.stop();
+
+        public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
 
     /// <summary>
@@ -319,5 +328,14 @@ namespace ClientCoreCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IPlaybackControl.stop();
+
+        public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
 }

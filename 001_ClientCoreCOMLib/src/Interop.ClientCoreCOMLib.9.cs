@@ -84,6 +84,13 @@ namespace ClientCoreCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IPlaybackControl.stop();
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
     }
 
 
@@ -142,6 +149,8 @@ namespace ClientCoreCOMLib
         [DispId(801)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void close();
+
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     /// <summary>
     /// The ComSourceInterfaces value lists two event sources, so handlers for both statistics
@@ -169,6 +178,14 @@ namespace ClientCoreCOMLib
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void start([In] int interval);
+
+        public virtual extern event _IReadableStatisticsStreamEvents_receivedEventHandler received;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
     }
     /// <summary>
     /// TypeLibType 2 is set here, unlike the 16 used on the other classes. Keep it as is so the
@@ -263,6 +280,15 @@ namespace ClientCoreCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IPlaybackControl.stop();
+
+        public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     /// <summary>
     /// This recorded GPS stream also implements IStreamFeed, and its play takes only a time range
@@ -313,6 +339,15 @@ namespace ClientCoreCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IPlaybackControl.stop();
+
+        public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     [TypeLibType((short)16)]
     [ComSourceInterfaces("ClientCoreCOMLib._IMicrophoneStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0")]
@@ -370,6 +405,15 @@ namespace ClientCoreCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IPlaybackControl.stop();
+
+        public virtual extern event _IMicrophoneStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
     }
     /// <summary>
     /// The SH*EventsClass types use TypeLibType 18. Each one relays the events of the object handed
@@ -389,6 +433,8 @@ namespace ClientCoreCOMLib
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void setEventSource([In] [MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _ICameraEvents_snapshotReceivedEventHandler snapshotReceived;
     }
     [ComSourceInterfaces("ClientCoreCOMLib._ICameraStreamEvents\0\0")]
     [TypeLibType((short)18)]
@@ -400,6 +446,8 @@ namespace ClientCoreCOMLib
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void setEventSource([In] [MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
     }
     [TypeLibType((short)18)]
     [Guid("DEA4B264-A41C-4C52-9377-F110BC526BCC")]
@@ -411,6 +459,8 @@ namespace ClientCoreCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void setEventSource([In] [MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IEncodedStatisticsStreamEvents_receivedEventHandler received;
     }
     [TypeLibType((short)18)]
     [ClassInterface((short)0)]
@@ -422,5 +472,7 @@ namespace ClientCoreCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void setEventSource([In] [MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
     }
 }

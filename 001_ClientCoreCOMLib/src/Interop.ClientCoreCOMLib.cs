@@ -144,7 +144,7 @@ namespace ClientCoreCOMLib
         {
             // Finalize runs the cleanup directly, and SuppressFinalize then stops the garbage
             // collector from running it a second time.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -257,7 +257,7 @@ namespace ClientCoreCOMLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -363,7 +363,7 @@ namespace ClientCoreCOMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -406,7 +406,7 @@ namespace ClientCoreCOMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -448,7 +448,7 @@ namespace ClientCoreCOMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -552,7 +552,7 @@ namespace ClientCoreCOMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -655,7 +655,7 @@ namespace ClientCoreCOMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -825,7 +825,7 @@ namespace ClientCoreCOMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -17,5 +17,7 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void setEventSource([In, MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IMicrophoneStreamEvents_frameReceivedEventHandler frameReceived;
     }
 }

@@ -16,5 +16,7 @@ namespace ClientCoreCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         public virtual extern void setEventSource([In, MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
 }

@@ -16,5 +16,7 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void setEventSource([In, MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IReadableStatisticsStreamEvents_receivedEventHandler received;
     }
 }

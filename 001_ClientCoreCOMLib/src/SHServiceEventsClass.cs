@@ -16,5 +16,8 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void setEventSource([In, MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -16,5 +16,12 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void setEventSource([In, MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
     }
 }

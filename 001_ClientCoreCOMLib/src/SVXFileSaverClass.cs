@@ -31,5 +31,8 @@ namespace ClientCoreCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void clear();
+
+        public virtual extern event _IStreamCollectorEvents_failedEventHandler failed;
+        public virtual extern event _IStreamCollectorEvents_stoppedEventHandler stopped;
     }
 }

@@ -52,5 +52,14 @@ namespace ClientCoreCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ClientCoreCOMLib.IPlaybackControl.stop();
+
+        public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
     }
 }

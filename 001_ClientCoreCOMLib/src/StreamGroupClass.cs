@@ -50,6 +50,8 @@ namespace ClientCoreCOMLib
         public virtual extern bool setSpeed([In] ushort numerator, [In] ushort denominator, [In] bool checkOnly);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void stop();
+
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
 
 }

@@ -166,7 +166,7 @@ namespace ClientCoreCOMLib
 
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -62,5 +62,8 @@ namespace ClientCoreCOMLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void requestRecordings([In()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IRecordingsHandler handler, [In()] [Optional()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object begin, [In()] [Optional()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object end);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

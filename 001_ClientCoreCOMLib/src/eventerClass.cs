@@ -41,5 +41,8 @@ namespace ClientCoreCOMLib {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void requestOldest([In()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IOldestHandler handler, [In()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IService service);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

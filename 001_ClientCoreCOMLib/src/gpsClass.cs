@@ -30,5 +30,8 @@ namespace ClientCoreCOMLib
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern LiveGPSStream createStream();
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -45,5 +45,8 @@ namespace ClientCoreCOMLib
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DownloadGPSStream createDownloadStream([MarshalAs(UnmanagedType.Struct), In, Optional] object reuseStream);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -63,5 +63,8 @@ namespace ClientCoreCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void requestRecordings([MarshalAs(UnmanagedType.Interface), In] IRecordingsHandler handler, [MarshalAs(UnmanagedType.Struct), In, Optional] object begin, [MarshalAs(UnmanagedType.Struct), In, Optional] object end);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -17,5 +17,8 @@ namespace ClientCoreCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1000)]
         public virtual extern bool equals([MarshalAs(UnmanagedType.Interface), In] IService service);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

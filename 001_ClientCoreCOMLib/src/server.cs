@@ -110,5 +110,10 @@ namespace ClientCoreCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void requestNonstreamingServices([MarshalAs(UnmanagedType.Interface), In] INonstreamingServicesHandler handler, [ComAliasName("ClientCoreCOMLib.CompletionCondition"), In] CompletionCondition cond);
+
+        public virtual extern event _IServerEvents_loginRespondedEventHandler loginResponded;
+        public virtual extern event _IServerEvents_streamingServicesRespondedEventHandler streamingServicesResponded;
+        public virtual extern event _IServerEvents_nonstreamingServicesRespondedEventHandler nonstreamingServicesResponded;
+        public virtual extern event _IServerEvents_connectRespondedEventHandler connectResponded;
     }
 }

@@ -26,5 +26,8 @@ namespace ClientCoreCOMLib
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern LiveSpeakerStream createStream([MarshalAs(UnmanagedType.Struct), In, Optional] object reuseStream);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }
