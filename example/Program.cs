@@ -1,14 +1,46 @@
 using System;
+using ClientCoreCOMLib;
 using JalviTix;
 using NativeStandIn;
 
 /// <summary>
-/// Handlers on a window and a label, fed by the stand-in's event sources, print what arrives.
+/// Handlers on a server, a live camera stream, a window and a label, fed by the stand-in's event
+/// sources, print what arrives. The numbers raised are the DispIds of the events.
 /// </summary>
 static class Program
 {
+    sealed class Error : ErrorCode
+    {
+        public override string ToString()
+        {
+            return "an error code";
+        }
+    }
+
     static void Main()
     {
+        var serverSource = new EventSource(typeof(serverClass));
+        var server = EventBinding.Bind<_IServerEvents_Event>(serverSource);
+        _IServerEvents_connectRespondedEventHandler onConnect = (sender, error) => Console.WriteLine("server connect responded with {0}", error);
+        _IServerEvents_loginRespondedEventHandler onLogin = (sender, error) => Console.WriteLine("server login responded with {0}", error);
+        server.connectResponded += onConnect;
+        server.loginResponded += onLogin;
+        ConnectionPoint serverEvents = serverSource.Point(typeof(_IServerEvents));
+        serverEvents.Raise(4, null, new Error());
+        serverEvents.Raise(1, null, new Error());
+        server.connectResponded -= onConnect;
+        server.loginResponded -= onLogin;
+
+        var streamSource = new EventSource(typeof(LiveCameraStreamClass));
+        var stream = EventBinding.Bind<_IStream_Events_Event>(streamSource);
+        stream.started += sender => Console.WriteLine("live camera stream started");
+        stream.failed += (sender, error) => Console.WriteLine("live camera stream failed with {0}", error);
+        ConnectionPoint streamEvents = streamSource.Point(typeof(_IStream_Events));
+        streamEvents.Raise(1, (object)null);
+        streamEvents.Raise(5, null, new Error());
+        ((IDisposable)stream).Dispose();
+        Console.WriteLine("stream events provider disposed: {0} sinks left", streamEvents.SinkCount);
+
         var windowSource = new EventSource(typeof(WindowClass));
         var window = EventBinding.Bind<_IWindowEvents_Event>(windowSource);
         _IWindowEvents_clickedEventHandler onClicked = (sender, x, y, button, keys) =>

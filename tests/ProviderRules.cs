@@ -17,6 +17,21 @@ public class ProviderRules
         // events interface, source (coclass or dispinterface), event, whether Dispose cleans up
         yield return new object[] { typeof(JalviTix._IWindowEvents_Event), typeof(JalviTix.WindowClass), "dblClicked", false };
         yield return new object[] { typeof(JalviTix._ILabel_Events_Event), typeof(JalviTix._ILabel_Events), "dropped", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._ICameraEvents_Event), typeof(ClientCoreCOMLib.cameraClass), "snapshotReceived", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._ICameraStreamEvents_Event), typeof(ClientCoreCOMLib.LiveCameraStreamClass), "frameReceived", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IDownloadGroupEvents_Event), typeof(ClientCoreCOMLib.DownloadGroupClass), "stopped", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IEncodedStatisticsStreamEvents_Event), typeof(ClientCoreCOMLib.EncodedStatisticsStreamClass), "received", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IEventCacheEvents_Event), typeof(ClientCoreCOMLib.EventCacheClass), "eventsUpdated", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IEventerStreamEvents_Event), typeof(ClientCoreCOMLib.EventerStreamClass), "eventsReceived", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IGPSStreamEvents_Event), typeof(ClientCoreCOMLib.LiveGPSStreamClass), "frameReceived", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IGatewayDiscoveryEvents_Event), typeof(ClientCoreCOMLib.GatewayDiscoveryClass), "removed", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IMicrophoneStreamEvents_Event), typeof(ClientCoreCOMLib.LiveMicrophoneStreamClass), "frameReceived", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IProgressEvents_Event), typeof(ClientCoreCOMLib.ProgressEventsClass), "progress", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IReadableStatisticsStreamEvents_Event), typeof(ClientCoreCOMLib.ReadableStatisticsStreamClass), "received", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IServerEvents_Event), typeof(ClientCoreCOMLib.serverClass), "nonstreamingServicesResponded", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IServiceEvents_Event), typeof(ClientCoreCOMLib.cameraClass), "rebound", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IStreamCollectorEvents_Event), typeof(ClientCoreCOMLib.SVXFileSaverClass), "stopped", true };
+        yield return new object[] { typeof(ClientCoreCOMLib._IStream_Events_Event), typeof(ClientCoreCOMLib.LiveCameraStreamClass), "changed", true };
     }
 
     [Theory]

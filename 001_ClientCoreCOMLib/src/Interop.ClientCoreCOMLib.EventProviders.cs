@@ -1,13 +1,54 @@
+using System;
+using System.Collections;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace ClientCoreCOMLib
 {
+    /// <summary>
+    /// What the finalizer of each provider does: unadvise every sink still listed, release the
+    /// connection point and clear both fields, so a later add starts again; under the provider's
+    /// lock, as its add and remove methods take it.
+    /// </summary>
+    internal static class EventProviderCleanup
+    {
+        internal static void Release(object provider, ref IConnectionPoint connectionPoint, ref ArrayList sinkHelpers, Func<object, int> cookieOf)
+        {
+            System.Threading.Monitor.Enter(provider);
+            try
+            {
+                if (connectionPoint != null)
+                {
+                    foreach (object sinkHelper in sinkHelpers)
+                    {
+                        connectionPoint.Unadvise(cookieOf(sinkHelper));
+                    }
+                    Marshal.ReleaseComObject(connectionPoint);
+                    connectionPoint = null;
+                    sinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(provider);
+            }
+        }
+    }
+
     internal sealed partial class _ICameraEvents_EventProvider
     {
         event _ICameraEvents_snapshotReceivedEventHandler _ICameraEvents_Event.snapshotReceived
         {
             add { this.add_snapshotReceived(value); }
             remove { this.remove_snapshotReceived(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_ICameraEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_ICameraEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 
@@ -18,6 +59,14 @@ namespace ClientCoreCOMLib
             add { this.add_frameReceived(value); }
             remove { this.remove_frameReceived(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_ICameraStreamEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_ICameraStreamEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IDownloadGroupEvents_EventProvider
@@ -27,6 +76,14 @@ namespace ClientCoreCOMLib
             add { this.add_stopped(value); }
             remove { this.remove_stopped(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IDownloadGroupEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IDownloadGroupEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IEncodedStatisticsStreamEvents_EventProvider
@@ -35,6 +92,14 @@ namespace ClientCoreCOMLib
         {
             add { this.add_received(value); }
             remove { this.remove_received(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IEncodedStatisticsStreamEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IEncodedStatisticsStreamEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 
@@ -57,6 +122,14 @@ namespace ClientCoreCOMLib
             add { this.add_eventsUpdated(value); }
             remove { this.remove_eventsUpdated(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IEventCacheEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IEventCacheEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IEventerStreamEvents_EventProvider
@@ -66,6 +139,14 @@ namespace ClientCoreCOMLib
             add { this.add_eventsReceived(value); }
             remove { this.remove_eventsReceived(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IEventerStreamEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IEventerStreamEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IGPSStreamEvents_EventProvider
@@ -74,6 +155,14 @@ namespace ClientCoreCOMLib
         {
             add { this.add_frameReceived(value); }
             remove { this.remove_frameReceived(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IGPSStreamEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IGPSStreamEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 
@@ -90,6 +179,14 @@ namespace ClientCoreCOMLib
             add { this.add_removed(value); }
             remove { this.remove_removed(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IGatewayDiscoveryEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IGatewayDiscoveryEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IMicrophoneStreamEvents_EventProvider
@@ -98,6 +195,14 @@ namespace ClientCoreCOMLib
         {
             add { this.add_frameReceived(value); }
             remove { this.remove_frameReceived(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IMicrophoneStreamEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IMicrophoneStreamEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 
@@ -108,6 +213,14 @@ namespace ClientCoreCOMLib
             add { this.add_progress(value); }
             remove { this.remove_progress(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IProgressEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IProgressEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IReadableStatisticsStreamEvents_EventProvider
@@ -116,6 +229,14 @@ namespace ClientCoreCOMLib
         {
             add { this.add_received(value); }
             remove { this.remove_received(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IReadableStatisticsStreamEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IReadableStatisticsStreamEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 
@@ -144,6 +265,14 @@ namespace ClientCoreCOMLib
             add { this.add_connectResponded(value); }
             remove { this.remove_connectResponded(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IServerEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IServerEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IServiceEvents_EventProvider
@@ -159,6 +288,14 @@ namespace ClientCoreCOMLib
             add { this.add_rebound(value); }
             remove { this.remove_rebound(value); }
         }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IServiceEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IServiceEvents_SinkHelper)sinkHelper).m_dwCookie);
+        }
     }
 
     internal sealed partial class _IStreamCollectorEvents_EventProvider
@@ -173,6 +310,14 @@ namespace ClientCoreCOMLib
         {
             add { this.add_stopped(value); }
             remove { this.remove_stopped(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IStreamCollectorEvents_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IStreamCollectorEvents_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 
@@ -212,6 +357,14 @@ namespace ClientCoreCOMLib
         {
             add { this.add_changed(value); }
             remove { this.remove_changed(value); }
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the collector when Dispose was not called.
+        /// </summary>
+        ~_IStream_Events_EventProvider()
+        {
+            EventProviderCleanup.Release(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, sinkHelper => ((_IStream_Events_SinkHelper)sinkHelper).m_dwCookie);
         }
     }
 }
