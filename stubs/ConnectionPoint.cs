@@ -65,7 +65,7 @@ namespace NativeStandIn
 
         public void GetConnectionInterface(out Guid pIID)
         {
-            pIID = dispinterface.GUID;
+            throw new NotImplementedException();
         }
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
