@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using ClientCoreCOMLib;
 using NativeStandIn;
 using Xunit;
@@ -116,6 +117,18 @@ public class ClientCoreEventTests
         ((IDisposable)camera).Dispose();
         ((IDisposable)gps).Dispose();
         ((IDisposable)microphone).Dispose();
+    }
+
+    [Fact]
+    public void FramesAndEventsKeepTheSlotsOfIFrameFirst()
+    {
+        foreach (Type frame in new[] { typeof(IVideoFrame), typeof(IGPSFrame), typeof(IAudioFrame), typeof(IEvent_) })
+        {
+            foreach (string inherited in new[] { "getRaw", "getPayload" })
+            {
+                Assert.Equal(Marshal.GetComSlotForMethodInfo(typeof(IFrame).GetMethod(inherited)), Marshal.GetComSlotForMethodInfo(frame.GetMethod(inherited)));
+            }
+        }
     }
 
     [Fact]

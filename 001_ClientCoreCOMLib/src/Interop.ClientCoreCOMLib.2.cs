@@ -137,12 +137,9 @@ namespace ClientCoreCOMLib
     [ComImport, TypeLibType(4288), Guid("38233EBB-2F0C-4889-8128-2138D493A72B")]
     public interface IEvent_ : IFrame
     {
-        [DispId(1)]
-        DateTime time { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
-
         /// <summary>
         /// Redeclared with "new" because a COM interface is flat: every inherited member must be
-        /// listed again in vtable order, with the same DispIds as on IFrame.
+        /// listed again first, in vtable order, with the same DispIds as on IFrame.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -150,6 +147,9 @@ namespace ClientCoreCOMLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         [return: MarshalAs(UnmanagedType.Struct)]
         new object getPayload();
+
+        [DispId(1)]
+        DateTime time { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
 
         [DispId(10)]
         DateTime begin { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; }

@@ -25,14 +25,14 @@ namespace ClientCoreCOMLib
     [ComImport, Guid("5DB3435A-CD47-4489-A35C-90A03B637827"), TypeLibType((short) 0x10c0)]
     public interface IGPSFrame : IFrame
     {
-        [DispId(1)]
-        DateTime time { [DispId(1)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(4)]
         object getRaw();
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(5)]
         object getPayload();
+        [DispId(1)]
+        DateTime time { [DispId(1)] get; }
         [DispId(10)]
         IGPSStatus status { [DispId(10)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(11)]

@@ -195,14 +195,14 @@ namespace ClientCoreCOMLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IVideoFrame : IFrame
     {
-        [DispId(1)]
-        DateTime time { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getRaw();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getPayload();
+        [DispId(1)]
+        DateTime time { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
         [DispId(2)]
         [ComAliasName("stdole.IPictureDisp")]
         IPictureDisp picture { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] [return: ComAliasName("stdole.IPictureDisp")] get; }
