@@ -14,29 +14,29 @@ public class ProviderRules
 {
     public static IEnumerable<object[]> Providers()
     {
-        // events interface, source (coclass or dispinterface), event, whether Dispose cleans up
-        yield return new object[] { typeof(JalviTix._IWindowEvents_Event), typeof(JalviTix.WindowClass), "dblClicked", false };
-        yield return new object[] { typeof(JalviTix._ILabel_Events_Event), typeof(JalviTix._ILabel_Events), "dropped", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._ICameraEvents_Event), typeof(ClientCoreCOMLib.cameraClass), "snapshotReceived", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._ICameraStreamEvents_Event), typeof(ClientCoreCOMLib.LiveCameraStreamClass), "frameReceived", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IDownloadGroupEvents_Event), typeof(ClientCoreCOMLib.DownloadGroupClass), "stopped", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IEncodedStatisticsStreamEvents_Event), typeof(ClientCoreCOMLib.EncodedStatisticsStreamClass), "received", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IEventCacheEvents_Event), typeof(ClientCoreCOMLib.EventCacheClass), "eventsUpdated", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IEventerStreamEvents_Event), typeof(ClientCoreCOMLib.EventerStreamClass), "eventsReceived", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IGPSStreamEvents_Event), typeof(ClientCoreCOMLib.LiveGPSStreamClass), "frameReceived", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IGatewayDiscoveryEvents_Event), typeof(ClientCoreCOMLib.GatewayDiscoveryClass), "removed", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IMicrophoneStreamEvents_Event), typeof(ClientCoreCOMLib.LiveMicrophoneStreamClass), "frameReceived", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IProgressEvents_Event), typeof(ClientCoreCOMLib.ProgressEventsClass), "progress", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IReadableStatisticsStreamEvents_Event), typeof(ClientCoreCOMLib.ReadableStatisticsStreamClass), "received", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IServerEvents_Event), typeof(ClientCoreCOMLib.serverClass), "nonstreamingServicesResponded", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IServiceEvents_Event), typeof(ClientCoreCOMLib.cameraClass), "rebound", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IStreamCollectorEvents_Event), typeof(ClientCoreCOMLib.SVXFileSaverClass), "stopped", true };
-        yield return new object[] { typeof(ClientCoreCOMLib._IStream_Events_Event), typeof(ClientCoreCOMLib.LiveCameraStreamClass), "changed", true };
+        // events interface, source (coclass or dispinterface), event
+        yield return new object[] { typeof(JalviTix._IWindowEvents_Event), typeof(JalviTix.WindowClass), "dblClicked" };
+        yield return new object[] { typeof(JalviTix._ILabel_Events_Event), typeof(JalviTix._ILabel_Events), "dropped" };
+        yield return new object[] { typeof(ClientCoreCOMLib._ICameraEvents_Event), typeof(ClientCoreCOMLib.cameraClass), "snapshotReceived" };
+        yield return new object[] { typeof(ClientCoreCOMLib._ICameraStreamEvents_Event), typeof(ClientCoreCOMLib.LiveCameraStreamClass), "frameReceived" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IDownloadGroupEvents_Event), typeof(ClientCoreCOMLib.DownloadGroupClass), "stopped" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IEncodedStatisticsStreamEvents_Event), typeof(ClientCoreCOMLib.EncodedStatisticsStreamClass), "received" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IEventCacheEvents_Event), typeof(ClientCoreCOMLib.EventCacheClass), "eventsUpdated" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IEventerStreamEvents_Event), typeof(ClientCoreCOMLib.EventerStreamClass), "eventsReceived" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IGPSStreamEvents_Event), typeof(ClientCoreCOMLib.LiveGPSStreamClass), "frameReceived" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IGatewayDiscoveryEvents_Event), typeof(ClientCoreCOMLib.GatewayDiscoveryClass), "removed" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IMicrophoneStreamEvents_Event), typeof(ClientCoreCOMLib.LiveMicrophoneStreamClass), "frameReceived" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IProgressEvents_Event), typeof(ClientCoreCOMLib.ProgressEventsClass), "progress" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IReadableStatisticsStreamEvents_Event), typeof(ClientCoreCOMLib.ReadableStatisticsStreamClass), "received" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IServerEvents_Event), typeof(ClientCoreCOMLib.serverClass), "nonstreamingServicesResponded" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IServiceEvents_Event), typeof(ClientCoreCOMLib.cameraClass), "rebound" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IStreamCollectorEvents_Event), typeof(ClientCoreCOMLib.SVXFileSaverClass), "stopped" };
+        yield return new object[] { typeof(ClientCoreCOMLib._IStream_Events_Event), typeof(ClientCoreCOMLib.LiveCameraStreamClass), "changed" };
     }
 
     [Theory]
     [MemberData(nameof(Providers))]
-    public void HandlersAreAdvisedRemovedAndReleased(Type events, Type sourceType, string name, bool disposeCleansUp)
+    public void HandlersAreAdvisedRemovedAndReleased(Type events, Type sourceType, string name)
     {
         var source = new EventSource(sourceType);
         Type dispinterface = ((ComEventInterfaceAttribute)events.GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0]).SourceInterface;
@@ -71,17 +71,10 @@ public class ProviderRules
         Raise(point, dispinterface, name);
         Assert.Equal(new[] { 2, 2 }, new[] { a, b });
 
-        if (disposeCleansUp)
-        {
-            e.AddEventHandler(provider, second);
-            ((IDisposable)provider).Dispose();
-            Assert.Equal(0, point.SinkCount);
-            Assert.Equal(0, point.References);
-        }
-        else
-        {
-            e.RemoveEventHandler(provider, first);
-        }
+        e.AddEventHandler(provider, second);
+        ((IDisposable)provider).Dispose();
+        Assert.Equal(0, point.SinkCount);
+        Assert.Equal(0, point.References);
     }
 
     /// <summary>A handler of the event's own delegate type that runs onCall.</summary>

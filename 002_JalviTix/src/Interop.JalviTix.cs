@@ -905,11 +905,38 @@ namespace JalviTix
 		}
 
 		/// <summary>
-		/// This only suppresses finalization; handlers still advised stay connected until each is
-		/// removed through its event.
+		/// Run by Dispose, or by the collector when Dispose was not called: unadvises every sink still
+		/// listed, releases the connection point and clears both fields, so a later add starts again.
+		/// </summary>
+		~_IWindowEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_IWindowEvents_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Runs the finalizer's cleanup now, then stops the runtime from finalizing this object
+		/// again.
 		/// </summary>
 		public void Dispose()
 		{
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
