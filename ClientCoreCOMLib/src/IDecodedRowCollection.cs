@@ -1,0 +1,22 @@
+namespace ClientCoreCOMLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Collections;
+
+    [ComImport, TypeLibType(4288), Guid("DA177339-145B-42F4-816E-B5DBFDB79E0D")]
+    public interface IDecodedRowCollection : IEnumerable
+    {
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        IDecodedRow this[[In] int index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        get; }
+
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
+    }
+}

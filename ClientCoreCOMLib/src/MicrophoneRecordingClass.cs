@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ClientCoreCOMLib
+{
+
+    /// <summary>
+    /// This class exposes the recording range only through explicit IRecording members, so callers
+    /// must go through that interface to read begin, end or available.
+    /// </summary>
+    [ClassInterface((short)0)]
+    [ComImport]
+    [Guid("D256170F-B069-44F7-891C-497F03663095")]
+    [TypeLibType((short)16)]
+    public class MicrophoneRecordingClass : IMicrophoneRecording, MicrophoneRecording, IRecording
+    {
+        extern DateTime IRecording.begin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern DateTime IRecording.end
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IRecording.available
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+    }
+}
