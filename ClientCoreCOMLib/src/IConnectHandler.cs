@@ -6,10 +6,10 @@ namespace ClientCoreCOMLib
     using System.Collections;
 
     /// <summary>
-    /// TypeLibType 128 with InterfaceType 1 marks a plain IUnknown-based callback interface with no
+    /// FNonExtensible with InterfaceIsIUnknown marks a plain IUnknown-based callback interface with no
     /// IDispatch, so the native side calls complete through the vtable and not by DispId.
     /// </summary>
-    [ComImport, TypeLibType(128), Guid("ACC6CBF6-8A13-48B7-A55A-5458A384782C"), InterfaceType(1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible), Guid("ACC6CBF6-8A13-48B7-A55A-5458A384782C"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IConnectHandler
     {
         /// <summary>

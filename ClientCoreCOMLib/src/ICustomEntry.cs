@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("168C1494-B83C-4C61-896F-1B2E22BA1303")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("168C1494-B83C-4C61-896F-1B2E22BA1303")]
     public interface ICustomEntry
     {
         [DispId(1)]

@@ -6,11 +6,11 @@ namespace ClientCoreCOMLib
     using System.Collections;
 
     /// <summary>
-    /// TypeLibType 4288 sets the dual, dispatchable and nonextensible flags, so this interface is
+    /// TypeLibType sets the dual, dispatchable and nonextensible flags, so this interface is
     /// reached through both the vtable and IDispatch. Member order and DispIds must stay in
     /// step with the type library.
     /// </summary>
-    [ComImport, TypeLibType(4288), Guid("360CEB65-B334-4DAD-8C5E-DB702FA61EA2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("360CEB65-B334-4DAD-8C5E-DB702FA61EA2")]
     public interface ICustomEntryCollection : IEnumerable
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("1990C720-289E-42F9-B785-86AA707325A9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1990C720-289E-42F9-B785-86AA707325A9")]
     public interface IDecodedField
     {
         [DispId(1)]

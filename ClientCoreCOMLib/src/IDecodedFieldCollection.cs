@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("3BA7499B-92E6-4DE5-97B0-3BEF479E94E3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("3BA7499B-92E6-4DE5-97B0-3BEF479E94E3")]
     public interface IDecodedFieldCollection : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]

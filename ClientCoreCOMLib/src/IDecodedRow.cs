@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("D7B879F0-D819-4522-8F84-2D203D63BBC5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("D7B879F0-D819-4522-8F84-2D203D63BBC5")]
     public interface IDecodedRow
     {
         [DispId(1)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("DA177339-145B-42F4-816E-B5DBFDB79E0D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("DA177339-145B-42F4-816E-B5DBFDB79E0D")]
     public interface IDecodedRowCollection : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, Guid("E4036F03-936E-4134-9741-183209BBB428"), TypeLibType(4288)]
+    [ComImport, Guid("E4036F03-936E-4134-9741-183209BBB428"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDecodedStatistics
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, Guid("1B605052-6525-4EA5-B096-41584F255956"), TypeLibType(4288)]
+    [ComImport, Guid("1B605052-6525-4EA5-B096-41584F255956"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDownloadCameraStream : IDownloadStream
     {
         /// <summary>

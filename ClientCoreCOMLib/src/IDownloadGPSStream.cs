@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("A1D1DA28-93C0-4E75-97D4-FFBDC7B16ED6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("A1D1DA28-93C0-4E75-97D4-FFBDC7B16ED6")]
     public interface IDownloadGPSStream : IDownloadStream
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("8E505C62-E7A8-42DE-A2D0-FF12373B0CE2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("8E505C62-E7A8-42DE-A2D0-FF12373B0CE2")]
     public interface IDownloadGroup
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("695D22FF-8F86-4457-86E2-F468DC304883")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("695D22FF-8F86-4457-86E2-F468DC304883")]
     public interface IDownloadMicrophoneStream : IDownloadStream
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]

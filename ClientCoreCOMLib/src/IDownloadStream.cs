@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("860FA9ED-D588-484A-9D3F-659A3FC1AB45")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("860FA9ED-D588-484A-9D3F-659A3FC1AB45")]
     public interface IDownloadStream : IServerStream
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]

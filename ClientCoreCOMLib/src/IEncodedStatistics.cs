@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("D9318603-B543-4D0B-B832-B6D8650D86A7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("D9318603-B543-4D0B-B832-B6D8650D86A7")]
     public interface IEncodedStatistics
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace ClientCoreCOMLib
     /// stop and close use DispIds 800 and 801 on every stream interface, so a client can call them
     /// by DispId alone without knowing the concrete stream type.
     /// </summary>
-    [ComImport, TypeLibType(4288), Guid("967BC96A-6F83-4D9C-A491-DA142B68BC95")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("967BC96A-6F83-4D9C-A491-DA142B68BC95")]
     public interface IEncodedStatisticsStream : IStream_
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("AC07091A-FA31-4555-95F0-09F794AB69D8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("AC07091A-FA31-4555-95F0-09F794AB69D8")]
     public interface IEventCache
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, Guid("D74302A1-F77E-4AB6-AD95-5C4EE6946EE7"), TypeLibType(4288)]
+    [ComImport, Guid("D74302A1-F77E-4AB6-AD95-5C4EE6946EE7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IEventCollection : IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]

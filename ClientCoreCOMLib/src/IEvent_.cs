@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("38233EBB-2F0C-4889-8128-2138D493A72B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("38233EBB-2F0C-4889-8128-2138D493A72B")]
     public interface IEvent_ : IFrame
     {
         /// <summary>

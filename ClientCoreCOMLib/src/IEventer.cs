@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, Guid("43954066-3A45-4D61-95E7-F584229E42B5"), TypeLibType(4288)]
+    [ComImport, Guid("43954066-3A45-4D61-95E7-F584229E42B5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IEventer : ClientCoreCOMLib.IService
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("469FC668-F45F-4840-B488-A7A002502254")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("469FC668-F45F-4840-B488-A7A002502254")]
     public interface IEventerStream : IServerStream
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
     using System.Collections;
 
-    [ComImport, TypeLibType(4288), Guid("4AC3B3B8-155E-41B2-B41A-337B351F3798")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4AC3B3B8-155E-41B2-B41A-337B351F3798")]
     public interface IFrame
     {
         /// <summary>

@@ -6,10 +6,10 @@ namespace ClientCoreCOMLib
     using System;
 
     /// <summary>
-    /// TypeLibType 0x10c0 marks this interface as dispatchable, dual and OLE automation
+    /// TypeLibType marks this interface as dispatchable, dual and OLE automation
     /// compatible, so every member keeps a fixed DispId that late-bound callers depend on.
     /// </summary>
-    [TypeLibType((short) 0x10c0), Guid("F1B02568-8BFB-4597-BAF7-3A666B850F6A"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("F1B02568-8BFB-4597-BAF7-3A666B850F6A"), ComImport]
     public interface IGPS : IService
     {
         /// <summary>

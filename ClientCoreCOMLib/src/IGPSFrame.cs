@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [ComImport, Guid("5DB3435A-CD47-4489-A35C-90A03B637827"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("5DB3435A-CD47-4489-A35C-90A03B637827"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGPSFrame : IFrame
     {
         [return: MarshalAs(UnmanagedType.Struct)]

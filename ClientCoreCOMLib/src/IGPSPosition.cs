@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("BD10ECAE-5BD6-4DE7-81E9-8503FF02E38F"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("BD10ECAE-5BD6-4DE7-81E9-8503FF02E38F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGPSPosition
     {
         [DispId(1)]

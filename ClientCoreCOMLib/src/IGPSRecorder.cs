@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("2E9FD180-60EE-42FB-A7BD-908168463277"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("2E9FD180-60EE-42FB-A7BD-908168463277"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGPSRecorder : IRecorder
     {
         [DispId(0x3e8)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("F5849CA2-4CB7-4870-8FA6-304BA68A6D4E"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("F5849CA2-4CB7-4870-8FA6-304BA68A6D4E"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGPSStatus
     {
         [ComAliasName("ClientCoreCOMLib.GPSStatus"), DispId(1)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("14037CDA-855E-42BC-86C9-1C9F57E5D296"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("14037CDA-855E-42BC-86C9-1C9F57E5D296"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IGatewayDiscovery
     {
         [DispId(2)]

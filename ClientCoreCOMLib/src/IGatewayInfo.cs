@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [TypeLibType((short) 0x10c0), Guid("3E62ADF5-5517-4F3B-807E-3866663E8334"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("3E62ADF5-5517-4F3B-807E-3866663E8334"), ComImport]
     public interface IGatewayInfo
     {
         [DispId(2)]

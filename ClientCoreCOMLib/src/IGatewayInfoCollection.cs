@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [TypeLibType((short) 0x10c0), Guid("85C3FA4B-13C9-4B8D-B1C4-36176F5FAE77"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("85C3FA4B-13C9-4B8D-B1C4-36176F5FAE77"), ComImport]
     public interface IGatewayInfoCollection : IEnumerable
     {
         [DispId(1)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("BFEC89DD-B21A-489F-BF5C-0D5BE9A7A2C5"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("BFEC89DD-B21A-489F-BF5C-0D5BE9A7A2C5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ILiveCameraStream : IServerStream
     {
         /// <summary>

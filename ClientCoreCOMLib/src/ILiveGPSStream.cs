@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("014E0958-E271-483B-93F1-3DD66EB0706F"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("014E0958-E271-483B-93F1-3DD66EB0706F"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ILiveGPSStream : IServerStream
     {
         [DispId(800)]

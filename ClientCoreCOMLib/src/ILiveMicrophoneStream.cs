@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("603697AA-8873-4E70-9EE4-673F73CC69BE"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("603697AA-8873-4E70-9EE4-673F73CC69BE"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ILiveMicrophoneStream : IServerStream
     {
         [DispId(800)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [ComImport, Guid("C8F5F814-5356-485F-A37A-87287F883E95"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("C8F5F814-5356-485F-A37A-87287F883E95"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ILiveSpeakerStream : IServerStream
     {
         [DispId(800)]

@@ -10,7 +10,7 @@ namespace ClientCoreCOMLib
     /// complete through the vtable rather than by dispatch id; a .NET class implementing it must
     /// keep the single method in this slot.
     /// </summary>
-    [InterfaceType((short) 1), ComImport, TypeLibType((short) 0x80), Guid("A21A6D8B-5052-4507-AE77-2F03F78EB0D3")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FNonExtensible), Guid("A21A6D8B-5052-4507-AE77-2F03F78EB0D3")]
     public interface ILoginHandler
     {
         /// <summary>

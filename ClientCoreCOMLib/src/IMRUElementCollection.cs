@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [TypeLibType((short) 0x10c0), ComImport, Guid("1628D2AE-3A47-4E81-97CA-07D35F08C7C7")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, Guid("1628D2AE-3A47-4E81-97CA-07D35F08C7C7")]
     public interface IMRUElementCollection : IEnumerable
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("75C347B3-0917-4530-9BDE-37963E9C3AE6"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("75C347B3-0917-4530-9BDE-37963E9C3AE6"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMicrophone : IService
     {
         [DispId(0x3e8)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [TypeLibType((short) 0x10c0), Guid("7A78479C-9EDE-41F2-B9C8-9E0EB6CDC36A"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("7A78479C-9EDE-41F2-B9C8-9E0EB6CDC36A"), ComImport]
     public interface IMicrophoneRecorder : IRecorder
     {
         [DispId(0x3e8)]

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [Guid("DF3C51ED-E8D5-43D7-9016-2C6C29131CFE"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("DF3C51ED-E8D5-43D7-9016-2C6C29131CFE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMicrophoneRecordingCollection : IEnumerable
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace ClientCoreCOMLib
     using System.Collections;
     using System;
 
-    [TypeLibType((short) 0x10c0), Guid("2908E761-95A5-4FAC-958A-0BA7DF1C6DAF"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("2908E761-95A5-4FAC-958A-0BA7DF1C6DAF"), ComImport]
     public interface IMicrophoneStreamSettersEx
     {
         /// <summary>

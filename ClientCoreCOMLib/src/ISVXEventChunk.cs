@@ -11,7 +11,7 @@ namespace ClientCoreCOMLib
     /// name.
     /// </summary>
     [Guid("DB000528-2367-432D-9678-485BF40B3E02")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXEventChunk : ISVXAnyChunk
     {

@@ -6,7 +6,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
 
     [Guid("BD925AB2-3C6E-4DDF-83D7-E344E9097CA7")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXEventChunkCollection : IEnumerable
     {

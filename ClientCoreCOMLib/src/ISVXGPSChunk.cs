@@ -10,7 +10,7 @@ namespace ClientCoreCOMLib
     /// differing only in the stream type that createStream returns.
     /// </summary>
     [Guid("72ED951B-B58C-4F00-9CC5-6236185F068D")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXGPSChunk : ISVXAnyChunk
     {

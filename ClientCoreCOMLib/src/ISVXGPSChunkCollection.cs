@@ -6,7 +6,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
 
     [Guid("44F8569A-75ED-471E-A97C-666F24BD9A80")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXGPSChunkCollection : IEnumerable
     {

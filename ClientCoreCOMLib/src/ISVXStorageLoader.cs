@@ -9,7 +9,7 @@ namespace ClientCoreCOMLib
     /// Exposes only a reload; DispId 6 must stay as the native component declares it.
     /// </summary>
     [Guid("E815EF10-3D2B-4C17-9AAF-7AB861B94FAB")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXStorageLoader
     {

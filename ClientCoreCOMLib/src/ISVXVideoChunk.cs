@@ -10,7 +10,7 @@ namespace ClientCoreCOMLib
     /// server properties that the event and GPS chunks declare here.
     /// </summary>
     [Guid("09BE9457-E503-46E7-9722-6614DFF9950D")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXVideoChunk : ISVXChunk
     {

@@ -6,7 +6,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
 
     [Guid("A9B0DFC8-D0CC-42F9-8366-D4065FA7138B")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISVXVideoChunkCollection : IEnumerable
     {

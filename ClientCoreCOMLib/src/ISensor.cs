@@ -6,7 +6,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
 
     [Guid("6DA44532-B55E-432F-8D60-DBD562275241")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISensor : IService
     {

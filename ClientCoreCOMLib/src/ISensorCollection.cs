@@ -6,7 +6,7 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
 
     [Guid("E9F325D8-EAB8-4C02-AB23-910E2C31278C")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface ISensorCollection : IEnumerable
     {

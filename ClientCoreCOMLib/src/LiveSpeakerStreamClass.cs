@@ -10,9 +10,9 @@ namespace ClientCoreCOMLib
     /// set and the interface list must stay as they are. The event names in ComSourceInterfaces are
     /// separated by a single null, and the list ends with a double null.
     /// </summary>
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComSourceInterfaces("ClientCoreCOMLib._IStream_Events\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("26EF4627-AA23-4B48-A2F8-C88149C62F94")]
     public class LiveSpeakerStreamClass : ILiveSpeakerStream, LiveSpeakerStream, _IStream_Events_Event, IPlaybackControl, ISignature, IControlSession, ITag

@@ -9,10 +9,10 @@ namespace ClientCoreCOMLib
     /// This class exposes the recording range only through explicit IRecording members, so callers
     /// must go through that interface to read begin, end or available.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("D256170F-B069-44F7-891C-497F03663095")]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public class MicrophoneRecordingClass : IMicrophoneRecording, MicrophoneRecording, IRecording
     {
         extern DateTime IRecording.begin

@@ -9,8 +9,8 @@ namespace ClientCoreCOMLib
     /// This class raises _IProgressEvents and implements IStream_ for stop and close.
     /// </summary>
     [ComSourceInterfaces("ClientCoreCOMLib._IProgressEvents\0\0")]
-    [TypeLibType((short)16)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("9D142CF8-9CF6-434B-9F42-1AC8DE71DA98")]
     public class ProgressEventsClass : IStream_, ProgressEvents, _IProgressEvents_Event

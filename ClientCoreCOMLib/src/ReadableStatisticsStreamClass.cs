@@ -10,8 +10,8 @@ namespace ClientCoreCOMLib
     /// events and general stream events can be attached.
     /// </summary>
     [ComSourceInterfaces("ClientCoreCOMLib._IReadableStatisticsStreamEvents\0ClientCoreCOMLib._IStream_Events\0\0")]
-    [TypeLibType((short)16)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("E7D6CA86-2535-4268-AD67-F73E2D2EEBF3")]
     public class ReadableStatisticsStreamClass : IReadableStatisticsStream, ReadableStatisticsStream, _IReadableStatisticsStreamEvents_Event, _IStream_Events_Event

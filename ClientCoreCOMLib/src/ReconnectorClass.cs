@@ -6,11 +6,11 @@ namespace ClientCoreCOMLib
 {
 
     /// <summary>
-    /// TypeLibType 2 is set here, unlike the 16 used on the other classes. Keep it as is so the
+    /// FCanCreate is set here, unlike the FHidden used on the other classes. Keep it as is so the
     /// flags match the registered type library.
     /// </summary>
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ClientCoreCOMLib._IReconnectorEvents\0\0")]
     [ComImport]
     [Guid("44B27A4D-1AFD-4D1E-9D7D-BA2537E0212E")]

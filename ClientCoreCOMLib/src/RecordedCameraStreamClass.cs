@@ -10,9 +10,9 @@ namespace ClientCoreCOMLib
     /// interfaces with three event sources. Any added or reordered interface has to match the
     /// coclass in the type library.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ClientCoreCOMLib._ICameraStreamEvents\0ClientCoreCOMLib._IStream_Events\0ClientCoreCOMLib._IProgressEvents\0\0")]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     [Guid("D828F541-89A1-42D3-83DD-0D0EDD1A2EF9")]
     public class RecordedCameraStreamClass : IRecordedCameraStream, RecordedCameraStream, _ICameraStreamEvents_Event, ICameraStream, ICameraStreamSetters, ICameraStreamSettersForScripts, ICameraStreamSettersExForScripts, IPlaybackControl, ISignature, IProgress, IControlSession, IStreamStatistics, IEmbeddedText, ITag, _IStream_Events_Event, _IProgressEvents_Event

@@ -11,8 +11,8 @@ namespace ClientCoreCOMLib
     /// </summary>
     [ComSourceInterfaces("ClientCoreCOMLib._IGPSStreamEvents\0ClientCoreCOMLib._IStream_Events\0ClientCoreCOMLib._IProgressEvents\0\0")]
     [ComImport]
-    [ClassInterface((short)0)]
-    [TypeLibType((short)16)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("D3619AB9-438C-4C2E-96A6-D4C261FA98A5")]
     public class RecordedGPSStreamClass : IRecordedGPSStream, RecordedGPSStream, _IGPSStreamEvents_Event, IPlaybackControl, ISignature, IProgress, IControlSession, IStreamStatistics, IStreamFeed, ITag, _IStream_Events_Event, _IProgressEvents_Event
     {

@@ -5,9 +5,9 @@ using System.Runtime.InteropServices;
 namespace ClientCoreCOMLib
 {
 
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComSourceInterfaces("ClientCoreCOMLib._IMicrophoneStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("959A1F11-7C99-43B8-91F1-987AA4F3E0A7")]
     [ComImport]
     public class RecordedMicrophoneStreamClass : IRecordedMicrophoneStream, RecordedMicrophoneStream, _IMicrophoneStreamEvents_Event, IMicrophoneStream, IPlaybackControl, ISignature, IMicrophoneStreamSetters, IMicrophoneStreamSettersForScripts, IMicrophoneStreamSettersExForScripts, IProgress, IControlSession, IStreamStatistics, ITag, _IProgressEvents_Event, _IStream_Events_Event

@@ -6,11 +6,11 @@ namespace ClientCoreCOMLib
 {
 
     /// <summary>
-    /// The SH*EventsClass types use TypeLibType 18. Each one relays the events of the object handed
+    /// The SH*EventsClass types are creatable and hidden. Each one relays the events of the object handed
     /// to setEventSource.
     /// </summary>
-    [TypeLibType((short)18)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("AAB994F7-87A6-4418-BFC0-3CBAC7DFE435")]
     [ComSourceInterfaces("ClientCoreCOMLib._ICameraEvents\0\0")]

@@ -6,9 +6,9 @@ namespace ClientCoreCOMLib
 {
 
     [ComSourceInterfaces("ClientCoreCOMLib._ICameraStreamEvents\0\0")]
-    [TypeLibType((short)18)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [ComImport]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("77549E4A-862E-4A77-81D8-0DA54FF19BC2")]
     public class SHCameraStreamEventsClass : ISetEventSource, SHCameraStreamEvents, _ICameraStreamEvents_Event
     {

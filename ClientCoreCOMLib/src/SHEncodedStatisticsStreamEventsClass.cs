@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 namespace ClientCoreCOMLib
 {
 
-    [TypeLibType((short)18)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     [Guid("DEA4B264-A41C-4C52-9377-F110BC526BCC")]
     [ComSourceInterfaces("ClientCoreCOMLib._IEncodedStatisticsStreamEvents\0\0")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class SHEncodedStatisticsStreamEventsClass : ISetEventSource, SHEncodedStatisticsStreamEvents, _IEncodedStatisticsStreamEvents_Event
     {

@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace ClientCoreCOMLib
 {
 
-    [TypeLibType((short)18)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("29547341-8A60-40C1-85D9-CCC5853C99BB")]
     [ComImport]
     [ComSourceInterfaces("ClientCoreCOMLib._IEventerStreamEvents\0\0")]

@@ -6,10 +6,10 @@ using System.Runtime.InteropServices.ComTypes;
 namespace ClientCoreCOMLib
 {
     /// <summary>
-    /// Forwards _IGPSStreamEvents from the object passed to setEventSource. TypeLibType 18 makes it
+    /// Forwards _IGPSStreamEvents from the object passed to setEventSource. Its flags make it
     /// creatable and hidden.
     /// </summary>
-    [ComImport, ComSourceInterfaces("ClientCoreCOMLib._IGPSStreamEvents\0\0"), Guid("46E436D7-3D0B-4180-9193-D2AC1D8769F5"), TypeLibType((short)18), ClassInterface((short)0)]
+    [ComImport, ComSourceInterfaces("ClientCoreCOMLib._IGPSStreamEvents\0\0"), Guid("46E436D7-3D0B-4180-9193-D2AC1D8769F5"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public class SHGPSStreamEventsClass : ClientCoreCOMLib.ISetEventSource, SHGPSStreamEvents, ClientCoreCOMLib._IGPSStreamEvents_Event
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ClientCoreCOMLib
     /// Forwards microphone stream events. Events can only be raised after setEventSource has been
     /// given a source.
     /// </summary>
-    [ComImport, Guid("A526C950-F382-4803-A5C2-A6D62A39ECE6"), ClassInterface((short)0), TypeLibType((short)18), ComSourceInterfaces("ClientCoreCOMLib._IMicrophoneStreamEvents\0\0")]
+    [ComImport, Guid("A526C950-F382-4803-A5C2-A6D62A39ECE6"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ComSourceInterfaces("ClientCoreCOMLib._IMicrophoneStreamEvents\0\0")]
     public class SHMicrophoneStreamEventsClass : ClientCoreCOMLib.ISetEventSource, ClientCoreCOMLib.SHMicrophoneStreamEvents, ClientCoreCOMLib._IMicrophoneStreamEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// <summary>
     /// Forwards progress events from whichever object is passed to setEventSource.
     /// </summary>
-    [ClassInterface((short)0), ComSourceInterfaces("ClientCoreCOMLib._IProgressEvents\0\0"), Guid("18B9A72D-928B-408B-A569-CDE6D4B119B4"), TypeLibType((short)18), ComImport]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ClientCoreCOMLib._IProgressEvents\0\0"), Guid("18B9A72D-928B-408B-A569-CDE6D4B119B4"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ComImport]
     public class SHProgressEventsClass : ClientCoreCOMLib.ISetEventSource, ClientCoreCOMLib.SHProgressEvents, ClientCoreCOMLib._IProgressEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// <summary>
     /// Forwards readable statistics stream events. It stays silent until a source is set.
     /// </summary>
-    [ComImport, Guid("834A3862-5EB7-45FB-B1BB-BAD3F050AC51"), ClassInterface((short)0), ComSourceInterfaces("ClientCoreCOMLib._IReadableStatisticsStreamEvents\0\0"), TypeLibType((short)18)]
+    [ComImport, Guid("834A3862-5EB7-45FB-B1BB-BAD3F050AC51"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ClientCoreCOMLib._IReadableStatisticsStreamEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     public class SHReadableStatisticsStreamEventsClass : ClientCoreCOMLib.ISetEventSource, ClientCoreCOMLib.SHReadableStatisticsStreamEvents, ClientCoreCOMLib._IReadableStatisticsStreamEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// <summary>
     /// Forwards sensor events from the source given to setEventSource.
     /// </summary>
-    [ComImport, Guid("7B8E3B99-7F69-465E-BB85-4F11CC0C868C"), ComSourceInterfaces("ClientCoreCOMLib._ISensorEvents\0\0"), ClassInterface((short)0), TypeLibType((short)18)]
+    [ComImport, Guid("7B8E3B99-7F69-465E-BB85-4F11CC0C868C"), ComSourceInterfaces("ClientCoreCOMLib._ISensorEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     public class SHSensorEventsClass : ClientCoreCOMLib.ISetEventSource, ClientCoreCOMLib.SHSensorEvents, ClientCoreCOMLib._ISensorEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// <summary>
     /// Forwards service events from the object passed to setEventSource.
     /// </summary>
-    [ComImport, TypeLibType((short)18), ClassInterface((short)0), Guid("3A986E35-2806-4977-9043-968E659391A0"), ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("3A986E35-2806-4977-9043-968E659391A0"), ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
     public class SHServiceEventsClass : ISetEventSource, SHServiceEvents, _IServiceEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// <summary>
     /// Forwards generic stream events, the same _IStream_Events raised by the stored streams.
     /// </summary>
-    [ComSourceInterfaces("ClientCoreCOMLib._IStream_Events\0\0"), Guid("1F0A0BA0-4272-40C1-BFED-9D0E0AF15521"), ComImport, ClassInterface((short)0), TypeLibType((short)18)]
+    [ComSourceInterfaces("ClientCoreCOMLib._IStream_Events\0\0"), Guid("1F0A0BA0-4272-40C1-BFED-9D0E0AF15521"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     public class SHStreamEventsClass : ClientCoreCOMLib.ISetEventSource, ClientCoreCOMLib.SHStreamEvents, ClientCoreCOMLib._IStream_Events_Event
     {
         /// <summary>

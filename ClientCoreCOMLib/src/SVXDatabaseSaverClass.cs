@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// Wraps a native stream collector created through COM. Its events arrive through the source
     /// interface named in ComSourceInterfaces, whose list ends in a double null.
     /// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)16), ComSourceInterfaces("ClientCoreCOMLib._IStreamCollectorEvents\0\0"), Guid("706297A5-9504-4938-9597-A85853E3E10F")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), ComSourceInterfaces("ClientCoreCOMLib._IStreamCollectorEvents\0\0"), Guid("706297A5-9504-4938-9597-A85853E3E10F")]
     public class SVXDatabaseSaverClass : ClientCoreCOMLib.IStreamCollector, ClientCoreCOMLib.SVXDatabaseSaver, ClientCoreCOMLib._IStreamCollectorEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// Same collector contract as the database saver. These members carry no DispId, so calls bind
     /// through the vtable order of the implemented interfaces.
     /// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)16), Guid("EC40F4FE-BC0A-445B-94F7-B72C3251E89E"), ComSourceInterfaces("ClientCoreCOMLib._IStreamCollectorEvents\0\0")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), Guid("EC40F4FE-BC0A-445B-94F7-B72C3251E89E"), ComSourceInterfaces("ClientCoreCOMLib._IStreamCollectorEvents\0\0")]
     public class SVXFileSaverClass : ClientCoreCOMLib.ISVXFileSaver, ClientCoreCOMLib.SVXFileSaver, ClientCoreCOMLib._IStreamCollectorEvents_Event, ClientCoreCOMLib.IStreamCollector
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// The class also implements IStorageLoaderFilter, so callers can cast it to that interface
     /// without making a second object.
     /// </summary>
-    [ComImport, ClassInterface((short)0), Guid("C4DEA97A-B61F-4FD4-87D9-0572EAD9BB23"), TypeLibType((short)16)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("C4DEA97A-B61F-4FD4-87D9-0572EAD9BB23"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public class SVXStorageLoaderClass : ClientCoreCOMLib.ISVXStorageLoader, ClientCoreCOMLib.SVXStorageLoader, ClientCoreCOMLib.IStorageLoaderFilter
     {
         /// <summary>

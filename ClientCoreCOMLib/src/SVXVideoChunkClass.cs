@@ -7,7 +7,7 @@ namespace ClientCoreCOMLib
     /// <summary>
     /// Wraps one stored video chunk.
     /// </summary>
-    [ComImport, TypeLibType((short)16), Guid("A019BD99-9F77-4301-B682-E1898AA5D152"), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("A019BD99-9F77-4301-B682-E1898AA5D152"), ClassInterface(ClassInterfaceType.None)]
     public class SVXVideoChunkClass : ClientCoreCOMLib.ISVXVideoChunk, ClientCoreCOMLib.SVXVideoChunk
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(105)]

@@ -5,9 +5,9 @@ using System.Runtime.InteropServices;
 namespace ClientCoreCOMLib
 {
     /// <summary>
-    /// TypeLibType 2 marks this coclass as creatable, unlike the 16-flagged collectors.
+    /// FCanCreate marks this coclass as creatable, unlike the FHidden collectors.
     /// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("89D42366-13C4-4CA0-A45F-20D0430C6A5A")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("89D42366-13C4-4CA0-A45F-20D0430C6A5A")]
     public class SerializerClass : ClientCoreCOMLib.ISerializer, ClientCoreCOMLib.Serializer
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace ClientCoreCOMLib
     /// Makes statistics streams. Each create call returns a new COM reference for the caller to
     /// release.
     /// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)16), Guid("6C0174A7-F40D-4C29-9AFF-E8A4D1B7246A")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), Guid("6C0174A7-F40D-4C29-9AFF-E8A4D1B7246A")]
     public class ServerMonitorClass : ClientCoreCOMLib.IServerMonitor, ClientCoreCOMLib.ServerMonitor
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -5,9 +5,9 @@ using System.Runtime.InteropServices;
 namespace ClientCoreCOMLib
 {
     /// <summary>
-    /// This is a creatable collector (TypeLibType 2) that raises _IStreamCollectorEvents.
+    /// This is a creatable collector (FCanCreate) that raises _IStreamCollectorEvents.
     /// </summary>
-    [ClassInterface((short)0), ComImport, TypeLibType((short)2), ComSourceInterfaces("ClientCoreCOMLib._IStreamCollectorEvents\0\0"), Guid("2F94323E-B070-49FE-84A6-2024C069123C")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("ClientCoreCOMLib._IStreamCollectorEvents\0\0"), Guid("2F94323E-B070-49FE-84A6-2024C069123C")]
     public class StandardFileClass : ClientCoreCOMLib.IStandardFile, ClientCoreCOMLib.StandardFile, ClientCoreCOMLib._IStreamCollectorEvents_Event, ClientCoreCOMLib.IStreamCollector
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// Raises camera, progress and stream events. The source list is null-separated and ends in a
     /// double null.
     /// </summary>
-    [ClassInterface((short)0), ComImport, TypeLibType((short)16), ComSourceInterfaces("ClientCoreCOMLib._ICameraStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0"), Guid("8E3CB970-D50D-47B7-918B-847EED45042E")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FHidden), ComSourceInterfaces("ClientCoreCOMLib._ICameraStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0"), Guid("8E3CB970-D50D-47B7-918B-847EED45042E")]
     public class StoredCameraStreamClass : ClientCoreCOMLib.IStoredCameraStream, ClientCoreCOMLib.StoredCameraStream, ClientCoreCOMLib._ICameraStreamEvents_Event, ClientCoreCOMLib.IStoredStream, ClientCoreCOMLib.ICameraStream, ClientCoreCOMLib.IPlaybackControl, ClientCoreCOMLib.ISignature, ClientCoreCOMLib.IProgress, ClientCoreCOMLib.IStreamStatistics, ClientCoreCOMLib.IEmbeddedText, ClientCoreCOMLib.ITag, ClientCoreCOMLib._IProgressEvents_Event, ClientCoreCOMLib._IStream_Events_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// Same playback surface as the stored camera stream, but it raises _IEventerStreamEvents
     /// instead of camera events.
     /// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)16), ComSourceInterfaces("ClientCoreCOMLib._IEventerStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0"), Guid("C2F90E46-A75F-4D15-B91A-D4B536192C67")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden), ComSourceInterfaces("ClientCoreCOMLib._IEventerStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0"), Guid("C2F90E46-A75F-4D15-B91A-D4B536192C67")]
     public class StoredEventerStreamClass : ClientCoreCOMLib.IStoredEventerStream, ClientCoreCOMLib.StoredEventerStream, ClientCoreCOMLib._IEventerStreamEvents_Event, ClientCoreCOMLib.IPlaybackControl, ClientCoreCOMLib.ISignature, ClientCoreCOMLib.IProgress, ClientCoreCOMLib.IStreamStatistics, ClientCoreCOMLib.ITag, ClientCoreCOMLib._IProgressEvents_Event, ClientCoreCOMLib._IStream_Events_Event
     {
         [DispId(800), MethodImpl(MethodImplOptions.InternalCall)]

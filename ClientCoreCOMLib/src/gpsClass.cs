@@ -9,7 +9,7 @@ namespace ClientCoreCOMLib
     /// DispIds and signatures must match the type library exactly.
     /// </summary>
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("78F6CEEE-2A93-4733-BDDB-F93129F230CB")]
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]

@@ -12,7 +12,7 @@ namespace ClientCoreCOMLib
     [Guid("65A4B192-B5A3-4521-9EE7-C329572104F6")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public class gpsRecorderClass : IGPSRecorder, gpsRecorder, _IServiceEvents_Event, ITag
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// Live microphone service; it also implements ITag like the other services except gps.
     /// </summary>
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("51D5BB4C-9F51-4974-B9E9-B31D6C84574C")]
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]

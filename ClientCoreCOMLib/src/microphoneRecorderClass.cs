@@ -10,7 +10,7 @@ namespace ClientCoreCOMLib
     /// </summary>
     [ComImport]
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("86E09B2A-EB99-4162-B292-7E01EDF63A70")]
     [ClassInterface(ClassInterfaceType.None)]
     public class microphoneRecorderClass : IMicrophoneRecorder, microphoneRecorder, _IServiceEvents_Event, IAsyncMicrophoneRecorder, IAsyncRecorder, ITag

@@ -8,7 +8,7 @@ namespace ClientCoreCOMLib
     /// Sensor service with only the shared equals member; any data comes through _IServiceEvents.
     /// </summary>
     [ComImport]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("43A38787-B974-448F-AE91-56DFEE184F83")]
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]

@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace ClientCoreCOMLib
 {
     /// <summary>
-    /// TypeLibType 2 makes this class creatable; its events come from _IServerEvents, not the
+    /// FCanCreate makes this class creatable; its events come from _IServerEvents, not the
     /// service event interface.
     /// </summary>
     [ComImport]
     [ComSourceInterfaces("ClientCoreCOMLib._IServerEvents\0\0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("CCEA9A05-A45C-43B6-8FDC-D7A702139438")]
     public class serverClass : IServer, server, _IServerEvents_Event, IAsyncServer, IControlSession, IEncryption, ITag

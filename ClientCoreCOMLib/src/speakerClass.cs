@@ -11,7 +11,7 @@ namespace ClientCoreCOMLib
     [Guid("4D39388C-AF09-49D2-B6EE-781AE8FCFDDD")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public class speakerClass : ISpeaker, speaker, _IServiceEvents_Event, ITag
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
