@@ -49,10 +49,10 @@ namespace ClientCoreCOMLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            tmp = null;
-            Guid tmp2;
-            tmp2 = new Guid(new byte[] {
+            IConnectionPoint point;
+            point = null;
+            Guid iID;
+            iID = new Guid(new byte[] {
                     47,
                     185,
                     78,
@@ -69,59 +69,59 @@ namespace ClientCoreCOMLib
                     127,
                     173,
                     30 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            m_ConnectionPoint = point;
             m_aEventSinkHelpers = new ArrayList();
         }
 
         /// <summary>
         /// A new sink and cookie for every call. Adding one handler twice means two subscriptions.
         /// </summary>
-        public void add_stopped(_IDownloadGroupEvents_stoppedEventHandler h)
+        public void add_stopped(_IDownloadGroupEvents_stoppedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IDownloadGroupEvents_SinkHelper tmp;
-                tmp = new _IDownloadGroupEvents_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_stoppedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IDownloadGroupEvents_SinkHelper helper;
+                helper = new _IDownloadGroupEvents_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_stoppedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
-        /// Unadvises the first helper whose handler equals h. A null list, an unknown handler or a
-        /// null h does nothing.
+        /// Unadvises the first helper whose delegate equals handler. A null list, an unknown handler or a
+        /// null handler does nothing.
         /// </summary>
-        public void remove_stopped(_IDownloadGroupEvents_stoppedEventHandler h)
+        public void remove_stopped(_IDownloadGroupEvents_stoppedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IDownloadGroupEvents_SinkHelper tmp2;
-                            tmp2 = (_IDownloadGroupEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_stoppedDelegate != null)
+                            _IDownloadGroupEvents_SinkHelper helper;
+                            helper = (_IDownloadGroupEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_stoppedDelegate != null)
                             {
-                                if ((tmp2.m_stoppedDelegate.Equals(h) == true))
+                                if (helper.m_stoppedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    // tmp is the count before removal. Keep the connection point
-                                    // while other sinks remain, and release it when tmp was 1.
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    // count is taken before removal. Keep the connection point
+                                    // while other sinks remain, and release it when count was 1.
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -133,7 +133,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }

@@ -27,10 +27,10 @@ namespace ClientCoreCOMLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            tmp = null;
-            Guid tmp2;
-            tmp2 = new Guid(new byte[] {
+            IConnectionPoint point;
+            point = null;
+            Guid iID;
+            iID = new Guid(new byte[] {
                     170,
                     162,
                     42,
@@ -47,8 +47,8 @@ namespace ClientCoreCOMLib
                     90,
                     145,
                     33 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            m_ConnectionPoint = point;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -56,55 +56,55 @@ namespace ClientCoreCOMLib
         /// Every add makes its own sink and its own Advise call. Adding the same handler twice
         /// gives two subscriptions, and each needs its own remove.
         /// </summary>
-        public void add_response(_IEventCacheEvents_responseEventHandler h)
+        public void add_response(_IEventCacheEvents_responseEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IEventCacheEvents_SinkHelper tmp;
-                tmp = new _IEventCacheEvents_SinkHelper();
-                int x;
+                _IEventCacheEvents_SinkHelper helper;
+                helper = new _IEventCacheEvents_SinkHelper();
+                int cookie;
                 // If Advise throws, the helper is never added to the list, so there is nothing to
                 // unadvise later.
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_responseDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_responseDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
-        /// Removes only the first helper whose handler is equal to h. Delegate.Equals compares both
-        /// target and method. A null h, a handler that was never added, or a null list leaves
+        /// Removes only the first helper whose delegate is equal to handler. Delegate.Equals compares both
+        /// target and method. A null handler, a handler that was never added, or a null list leaves
         /// everything as it is.
         /// </summary>
-        public void remove_response(_IEventCacheEvents_responseEventHandler h)
+        public void remove_response(_IEventCacheEvents_responseEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IEventCacheEvents_SinkHelper tmp2;
-                            tmp2 = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_responseDelegate != null)
+                            _IEventCacheEvents_SinkHelper helper;
+                            helper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_responseDelegate != null)
                             {
-                                if ((tmp2.m_responseDelegate.Equals(h) == true))
+                                if (helper.m_responseDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    // tmp is the count from before RemoveAt. With 3 sinks, tmp is
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    // count is taken before RemoveAt. With 3 sinks, count is
                                     // 3 and 2 remain, so the connection point is kept. Only when
-                                    // tmp was 1 is it released.
-                                    if (tmp > 1)
+                                    // count was 1 is it released.
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -119,7 +119,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
@@ -129,20 +129,20 @@ namespace ClientCoreCOMLib
         /// Uses the same connection point and list as the response handlers, with one separate sink
         /// for each handler.
         /// </summary>
-        public void add_eventsReceived(_IEventCacheEvents_eventsReceivedEventHandler h)
+        public void add_eventsReceived(_IEventCacheEvents_eventsReceivedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IEventCacheEvents_SinkHelper tmp;
-                tmp = new _IEventCacheEvents_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_eventsReceivedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IEventCacheEvents_SinkHelper helper;
+                helper = new _IEventCacheEvents_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_eventsReceivedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -150,28 +150,28 @@ namespace ClientCoreCOMLib
         /// The connection point is released only when no sinks of any event kind remain, because
         /// all kinds share one list.
         /// </summary>
-        public void remove_eventsReceived(_IEventCacheEvents_eventsReceivedEventHandler h)
+        public void remove_eventsReceived(_IEventCacheEvents_eventsReceivedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IEventCacheEvents_SinkHelper tmp2;
-                            tmp2 = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_eventsReceivedDelegate != null)
+                            _IEventCacheEvents_SinkHelper helper;
+                            helper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_eventsReceivedDelegate != null)
                             {
-                                if ((tmp2.m_eventsReceivedDelegate.Equals(h) == true))
+                                if (helper.m_eventsReceivedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -183,51 +183,51 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
         }
 
-        public void add_eventsUpdated(_IEventCacheEvents_eventsUpdatedEventHandler h)
+        public void add_eventsUpdated(_IEventCacheEvents_eventsUpdatedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IEventCacheEvents_SinkHelper tmp;
-                tmp = new _IEventCacheEvents_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_eventsUpdatedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IEventCacheEvents_SinkHelper helper;
+                helper = new _IEventCacheEvents_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_eventsUpdatedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void remove_eventsUpdated(_IEventCacheEvents_eventsUpdatedEventHandler h)
+        public void remove_eventsUpdated(_IEventCacheEvents_eventsUpdatedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IEventCacheEvents_SinkHelper tmp2;
-                            tmp2 = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_eventsUpdatedDelegate != null)
+                            _IEventCacheEvents_SinkHelper helper;
+                            helper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_eventsUpdatedDelegate != null)
                             {
-                                if ((tmp2.m_eventsUpdatedDelegate.Equals(h) == true))
+                                if (helper.m_eventsUpdatedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -239,7 +239,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }

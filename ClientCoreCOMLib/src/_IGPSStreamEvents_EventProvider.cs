@@ -49,10 +49,10 @@ namespace ClientCoreCOMLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            tmp = null;
-            Guid tmp2;
-            tmp2 = new Guid(new byte[] {
+            IConnectionPoint point;
+            point = null;
+            Guid iID;
+            iID = new Guid(new byte[] {
                     39,
                     206,
                     190,
@@ -69,8 +69,8 @@ namespace ClientCoreCOMLib
                     209,
                     112,
                     114 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            m_ConnectionPoint = point;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -78,20 +78,20 @@ namespace ClientCoreCOMLib
         /// Each call advises a new sink with its own cookie, so adding the same handler twice means
         /// two frame callbacks.
         /// </summary>
-        public void add_frameReceived(_IGPSStreamEvents_frameReceivedEventHandler h)
+        public void add_frameReceived(_IGPSStreamEvents_frameReceivedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IGPSStreamEvents_SinkHelper tmp;
-                tmp = new _IGPSStreamEvents_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_frameReceivedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IGPSStreamEvents_SinkHelper helper;
+                helper = new _IGPSStreamEvents_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_frameReceivedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -99,28 +99,28 @@ namespace ClientCoreCOMLib
         /// Removes the first matching handler only. The count is read before RemoveAt: with 1 sink,
         /// the connection point is released and the list set to null, and with 2 or more it stays.
         /// </summary>
-        public void remove_frameReceived(_IGPSStreamEvents_frameReceivedEventHandler h)
+        public void remove_frameReceived(_IGPSStreamEvents_frameReceivedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IGPSStreamEvents_SinkHelper tmp2;
-                            tmp2 = (_IGPSStreamEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_frameReceivedDelegate != null)
+                            _IGPSStreamEvents_SinkHelper helper;
+                            helper = (_IGPSStreamEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_frameReceivedDelegate != null)
                             {
-                                if ((tmp2.m_frameReceivedDelegate.Equals(h) == true))
+                                if (helper.m_frameReceivedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -134,7 +134,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }

@@ -114,10 +114,10 @@ namespace ClientCoreCOMLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            tmp = null;
-            Guid tmp2;
-            tmp2 = new Guid(new byte[] {
+            IConnectionPoint point;
+            point = null;
+            Guid iID;
+            iID = new Guid(new byte[] {
                     61,
                     51,
                     151,
@@ -134,8 +134,8 @@ namespace ClientCoreCOMLib
                     48,
                     242,
                     102 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            m_ConnectionPoint = point;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -143,53 +143,53 @@ namespace ClientCoreCOMLib
         /// Each call advises a separate sink with its own cookie, so one handler added twice gets
         /// two started callbacks.
         /// </summary>
-        public void add_started(_IStream_Events_startedEventHandler h)
+        public void add_started(_IStream_Events_startedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IStream_Events_SinkHelper tmp;
-                tmp = new _IStream_Events_SinkHelper();
-                int x;
+                _IStream_Events_SinkHelper helper;
+                helper = new _IStream_Events_SinkHelper();
+                int cookie;
                 // If Advise throws, nothing is added to the list.
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_startedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_startedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
-        /// Removes only the first helper whose started handler equals h. A null list, a null h or
+        /// Removes only the first helper whose started delegate equals handler. A null list, a null handler or
         /// an unknown handler changes nothing.
         /// </summary>
-        public void remove_started(_IStream_Events_startedEventHandler h)
+        public void remove_started(_IStream_Events_startedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IStream_Events_SinkHelper tmp2;
-                            tmp2 = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_startedDelegate != null)
+                            _IStream_Events_SinkHelper helper;
+                            helper = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_startedDelegate != null)
                             {
-                                if ((tmp2.m_startedDelegate.Equals(h) == true))
+                                if (helper.m_startedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    // tmp is the count before RemoveAt, across all event kinds.
-                                    // With a started and a failed handler, tmp is 2, so removing
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    // count is taken before RemoveAt, across all event kinds.
+                                    // With a started and a failed handler, count is 2, so removing
                                     // one keeps the connection point for the other.
-                                    if (tmp > 1)
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -204,7 +204,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
@@ -213,20 +213,20 @@ namespace ClientCoreCOMLib
         /// <summary>
         /// Same scheme as add_started: one sink, one cookie and one list entry per call.
         /// </summary>
-        public void add_stopped(_IStream_Events_stoppedEventHandler h)
+        public void add_stopped(_IStream_Events_stoppedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IStream_Events_SinkHelper tmp;
-                tmp = new _IStream_Events_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_stoppedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IStream_Events_SinkHelper helper;
+                helper = new _IStream_Events_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_stoppedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -234,28 +234,28 @@ namespace ClientCoreCOMLib
         /// Only stopped delegates are compared, so an equal handler registered for another event
         /// stays subscribed.
         /// </summary>
-        public void remove_stopped(_IStream_Events_stoppedEventHandler h)
+        public void remove_stopped(_IStream_Events_stoppedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IStream_Events_SinkHelper tmp2;
-                            tmp2 = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_stoppedDelegate != null)
+                            _IStream_Events_SinkHelper helper;
+                            helper = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_stoppedDelegate != null)
                             {
-                                if ((tmp2.m_stoppedDelegate.Equals(h) == true))
+                                if (helper.m_stoppedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -267,7 +267,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
@@ -276,20 +276,20 @@ namespace ClientCoreCOMLib
         /// <summary>
         /// A new sink is advised for each failed handler.
         /// </summary>
-        public void add_failed(_IStream_Events_failedEventHandler h)
+        public void add_failed(_IStream_Events_failedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IStream_Events_SinkHelper tmp;
-                tmp = new _IStream_Events_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_failedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IStream_Events_SinkHelper helper;
+                helper = new _IStream_Events_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_failedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -297,28 +297,28 @@ namespace ClientCoreCOMLib
         /// The count read before removal decides whether other sinks still need the connection
         /// point.
         /// </summary>
-        public void remove_failed(_IStream_Events_failedEventHandler h)
+        public void remove_failed(_IStream_Events_failedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IStream_Events_SinkHelper tmp2;
-                            tmp2 = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_failedDelegate != null)
+                            _IStream_Events_SinkHelper helper;
+                            helper = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_failedDelegate != null)
                             {
-                                if ((tmp2.m_failedDelegate.Equals(h) == true))
+                                if (helper.m_failedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -330,7 +330,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
@@ -339,48 +339,48 @@ namespace ClientCoreCOMLib
         /// <summary>
         /// A new sink is advised for each unbound handler.
         /// </summary>
-        public void add_unbound(_IStream_Events_unboundEventHandler h)
+        public void add_unbound(_IStream_Events_unboundEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IStream_Events_SinkHelper tmp;
-                tmp = new _IStream_Events_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_unboundDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IStream_Events_SinkHelper helper;
+                helper = new _IStream_Events_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_unboundDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
-        /// Removes the first match only, and releases the shared connection point when tmp was 1.
+        /// Removes the first match only, and releases the shared connection point when count was 1.
         /// </summary>
-        public void remove_unbound(_IStream_Events_unboundEventHandler h)
+        public void remove_unbound(_IStream_Events_unboundEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IStream_Events_SinkHelper tmp2;
-                            tmp2 = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_unboundDelegate != null)
+                            _IStream_Events_SinkHelper helper;
+                            helper = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_unboundDelegate != null)
                             {
-                                if ((tmp2.m_unboundDelegate.Equals(h) == true))
+                                if (helper.m_unboundDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -392,7 +392,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
@@ -401,48 +401,48 @@ namespace ClientCoreCOMLib
         /// <summary>
         /// A new sink is advised for each rebound handler.
         /// </summary>
-        public void add_rebound(_IStream_Events_reboundEventHandler h)
+        public void add_rebound(_IStream_Events_reboundEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IStream_Events_SinkHelper tmp;
-                tmp = new _IStream_Events_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_reboundDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IStream_Events_SinkHelper helper;
+                helper = new _IStream_Events_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_reboundDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
-        /// Removes the first match only, and releases the shared connection point when tmp was 1.
+        /// Removes the first match only, and releases the shared connection point when count was 1.
         /// </summary>
-        public void remove_rebound(_IStream_Events_reboundEventHandler h)
+        public void remove_rebound(_IStream_Events_reboundEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IStream_Events_SinkHelper tmp2;
-                            tmp2 = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_reboundDelegate != null)
+                            _IStream_Events_SinkHelper helper;
+                            helper = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_reboundDelegate != null)
                             {
-                                if ((tmp2.m_reboundDelegate.Equals(h) == true))
+                                if (helper.m_reboundDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -454,7 +454,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
@@ -463,48 +463,48 @@ namespace ClientCoreCOMLib
         /// <summary>
         /// A new sink is advised for each changed handler.
         /// </summary>
-        public void add_changed(_IStream_Events_changedEventHandler h)
+        public void add_changed(_IStream_Events_changedEventHandler handler)
         {
             lock (this) {
                 if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                _IStream_Events_SinkHelper tmp;
-                tmp = new _IStream_Events_SinkHelper();
-                int x;
-                m_ConnectionPoint.Advise(tmp, out x);
-                tmp.m_dwCookie = x;
-                tmp.m_changedDelegate = h;
-                m_aEventSinkHelpers.Add(tmp);
+                _IStream_Events_SinkHelper helper;
+                helper = new _IStream_Events_SinkHelper();
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_changedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
-        /// Removes the first match only, and releases the shared connection point when tmp was 1.
+        /// Removes the first match only, and releases the shared connection point when count was 1.
         /// </summary>
-        public void remove_changed(_IStream_Events_changedEventHandler h)
+        public void remove_changed(_IStream_Events_changedEventHandler handler)
         {
             lock (this) {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp;
-                    tmp = m_aEventSinkHelpers.Count;
+                    int count;
+                    count = m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
-                    if (0 < tmp)
+                    if (0 < count)
                     {
                         do
                         {
-                            _IStream_Events_SinkHelper tmp2;
-                            tmp2 = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
-                            if (tmp2.m_changedDelegate != null)
+                            _IStream_Events_SinkHelper helper;
+                            helper = (_IStream_Events_SinkHelper)m_aEventSinkHelpers[i];
+                            if (helper.m_changedDelegate != null)
                             {
-                                if ((tmp2.m_changedDelegate.Equals(h) == true))
+                                if (helper.m_changedDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
-                                    m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
-                                    if (tmp > 1)
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count > 1)
                                     {
                                         break;
                                     }
@@ -516,7 +516,7 @@ namespace ClientCoreCOMLib
                             }
                             i++;
                         }
-                        while (i < tmp);
+                        while (i < count);
                     }
                 }
             }
