@@ -106,7 +106,7 @@ namespace ClientCoreCOMLib
                         _IProgressEvents_SinkHelper helper = (_IProgressEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                         // Delegate equality compares target and method, so an equivalent delegate
                         // instance matches.
-                        if ((helper.m_progressDelegate != null) && helper.m_progressDelegate.Equals((object)handler))
+                        if ((helper.m_progressDelegate != null) && helper.m_progressDelegate.Equals(handler))
                         {
                             // The helper leaves the list before Unadvise. If Unadvise throws, the
                             // list no longer refers to it.
@@ -228,7 +228,7 @@ namespace ClientCoreCOMLib
                     for (int i = 0; i < count; i++)
                     {
                         _ICameraEvents_SinkHelper helper = (_ICameraEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((helper.m_snapshotReceivedDelegate != null) && helper.m_snapshotReceivedDelegate.Equals((object)handler))
+                        if ((helper.m_snapshotReceivedDelegate != null) && helper.m_snapshotReceivedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             // The helper is removed from the list before Unadvise is called.
@@ -339,7 +339,7 @@ namespace ClientCoreCOMLib
                     for (int i = 0; i < count; i++)
                     {
                         _IEncodedStatisticsStreamEvents_SinkHelper helper = (_IEncodedStatisticsStreamEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((helper.m_receivedDelegate != null) && helper.m_receivedDelegate.Equals((object)handler))
+                        if ((helper.m_receivedDelegate != null) && helper.m_receivedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -528,7 +528,7 @@ namespace ClientCoreCOMLib
                     for (int i = 0; i < count; i++)
                     {
                         _IMicrophoneStreamEvents_SinkHelper helper = (_IMicrophoneStreamEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((helper.m_frameReceivedDelegate != null) && helper.m_frameReceivedDelegate.Equals((object)handler))
+                        if ((helper.m_frameReceivedDelegate != null) && helper.m_frameReceivedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -631,7 +631,7 @@ namespace ClientCoreCOMLib
                     for (int i = 0; i < count; i++)
                     {
                         _IEventerStreamEvents_SinkHelper helper = (_IEventerStreamEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((helper.m_eventsReceivedDelegate != null) && helper.m_eventsReceivedDelegate.Equals((object)handler))
+                        if ((helper.m_eventsReceivedDelegate != null) && helper.m_eventsReceivedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -750,7 +750,7 @@ namespace ClientCoreCOMLib
                     for (int i = 0; i < count; i++)
                     {
                         _IServiceEvents_SinkHelper helper = (_IServiceEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((helper.m_unboundDelegate != null) && helper.m_unboundDelegate.Equals((object)handler))
+                        if ((helper.m_unboundDelegate != null) && helper.m_unboundDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -801,7 +801,7 @@ namespace ClientCoreCOMLib
                     for (int i = 0; i < count; i++)
                     {
                         _IServiceEvents_SinkHelper helper = (_IServiceEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((helper.m_reboundDelegate != null) && helper.m_reboundDelegate.Equals((object)handler))
+                        if ((helper.m_reboundDelegate != null) && helper.m_reboundDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

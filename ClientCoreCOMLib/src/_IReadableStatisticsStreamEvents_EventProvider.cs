@@ -22,8 +22,8 @@ namespace ClientCoreCOMLib
         {
             // Finds the connection point for this event interface and starts an empty helper list.
             // A failed lookup throws and leaves m_ConnectionPoint null, so the next add retries.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid g = new System.Guid(new byte[] {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
+            System.Guid iID = new System.Guid(new byte[] {
                         25,
                         15,
                         204,
@@ -40,8 +40,8 @@ namespace ClientCoreCOMLib
                         139,
                         192,
                         15});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

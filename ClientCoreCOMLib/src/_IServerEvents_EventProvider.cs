@@ -23,8 +23,8 @@ namespace ClientCoreCOMLib
             // Looks up the connection point for the event interface named by this GUID and starts
             // an empty helper list. If FindConnectionPoint fails it throws, m_ConnectionPoint
             // stays null, and the next add tries again.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid g = new System.Guid(new byte[] {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
+            System.Guid iID = new System.Guid(new byte[] {
                         6,
                         203,
                         222,
@@ -41,8 +41,8 @@ namespace ClientCoreCOMLib
                         188,
                         252,
                         55});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            this.m_ConnectionPoint = point;
             // The list and the connection point are created together here and dropped together
             // when the last helper is removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

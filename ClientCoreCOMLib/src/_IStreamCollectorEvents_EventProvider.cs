@@ -24,21 +24,20 @@ namespace ClientCoreCOMLib
 
 		private void Init()
 		{
-			IConnectionPoint _connectionPoint = null;
+			IConnectionPoint point = null;
 			// Interface id passed to FindConnectionPoint. It must match an outgoing interface the
 			// native container exposes, or the lookup fails.
-			Guid id_DIStreamCollectorEventsIID = new Guid(new byte[] { 210, 211, 190, 43, 47, 12, 221, 77, 189, 209, 93, 190, 3, 169, 194, 178 });
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref id_DIStreamCollectorEventsIID, out _connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)_connectionPoint;
+			Guid iID = new Guid(new byte[] { 210, 211, 190, 43, 47, 12, 221, 77, 189, 209, 93, 190, 3, 169, 194, 178 });
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+			this.m_ConnectionPoint = point;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_failed(_IStreamCollectorEvents_failedEventHandler handler)
 		{
-			object obj;
 			// Locking on this makes Init, Advise and the list update one step, so they cannot
 			// interleave with another add or remove.
-			Monitor.Enter(obj = this);
+			Monitor.Enter(this);
 			try
 			{
 				if (this.m_ConnectionPoint == null)
@@ -47,23 +46,22 @@ namespace ClientCoreCOMLib
 				}
 				// Each handler gets its own sink and its own connection, so the native side calls
 				// every subscriber separately.
-				_IStreamCollectorEvents_SinkHelper _IStreamCollectorEvents_SinkHelper = new _IStreamCollectorEvents_SinkHelper();
-				int num;
-				this.m_ConnectionPoint.Advise(_IStreamCollectorEvents_SinkHelper, out num);
-				_IStreamCollectorEvents_SinkHelper.m_dwCookie = num;
-				_IStreamCollectorEvents_SinkHelper.m_failedDelegate = handler;
-				this.m_aEventSinkHelpers.Add(_IStreamCollectorEvents_SinkHelper);
+				_IStreamCollectorEvents_SinkHelper helper = new _IStreamCollectorEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_failedDelegate = handler;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_failed(_IStreamCollectorEvents_failedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter(obj = this);
+			Monitor.Enter(this);
 			try
 			{
 				if (this.m_aEventSinkHelpers != null)
@@ -71,13 +69,13 @@ namespace ClientCoreCOMLib
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						_IStreamCollectorEvents_SinkHelper _IStreamCollectorEvents_SinkHelper = (_IStreamCollectorEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						_IStreamCollectorEvents_SinkHelper helper = (_IStreamCollectorEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 						// Only the first sink whose delegate equals handler is removed. A handler
 						// added twice needs two removes, and an unknown handler is ignored.
-						if (_IStreamCollectorEvents_SinkHelper.m_failedDelegate != null && handler.Equals(_IStreamCollectorEvents_SinkHelper.m_failedDelegate))
+						if (helper.m_failedDelegate != null && handler.Equals(helper.m_failedDelegate))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_IStreamCollectorEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							// count was read before RemoveAt, so 1 means the list is now empty.
 							// The connection point is then released so the next add calls Init.
 							if (count == 1)
@@ -93,37 +91,35 @@ namespace ClientCoreCOMLib
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void add_stopped(_IStreamCollectorEvents_stoppedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter(obj = this);
+			Monitor.Enter(this);
 			try
 			{
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
-				_IStreamCollectorEvents_SinkHelper _IStreamCollectorEvents_SinkHelper = new _IStreamCollectorEvents_SinkHelper();
-				int num;
-				this.m_ConnectionPoint.Advise(_IStreamCollectorEvents_SinkHelper, out num);
-				_IStreamCollectorEvents_SinkHelper.m_dwCookie = num;
-				_IStreamCollectorEvents_SinkHelper.m_stoppedDelegate = handler;
-				this.m_aEventSinkHelpers.Add(_IStreamCollectorEvents_SinkHelper);
+				_IStreamCollectorEvents_SinkHelper helper = new _IStreamCollectorEvents_SinkHelper();
+				int cookie;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_stoppedDelegate = handler;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
 		public void remove_stopped(_IStreamCollectorEvents_stoppedEventHandler handler)
 		{
-			object obj;
-			Monitor.Enter(obj = this);
+			Monitor.Enter(this);
 			try
 			{
 				if (this.m_aEventSinkHelpers != null)
@@ -131,13 +127,13 @@ namespace ClientCoreCOMLib
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						_IStreamCollectorEvents_SinkHelper _IStreamCollectorEvents_SinkHelper = (_IStreamCollectorEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						_IStreamCollectorEvents_SinkHelper helper = (_IStreamCollectorEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 						// Sinks created by add_failed have a null stopped delegate and are skipped
 						// here.
-						if (_IStreamCollectorEvents_SinkHelper.m_stoppedDelegate != null && handler.Equals(_IStreamCollectorEvents_SinkHelper.m_stoppedDelegate))
+						if (helper.m_stoppedDelegate != null && handler.Equals(helper.m_stoppedDelegate))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_IStreamCollectorEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count == 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -151,7 +147,7 @@ namespace ClientCoreCOMLib
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(this);
 			}
 		}
 
@@ -159,9 +155,9 @@ namespace ClientCoreCOMLib
 		/// The argument must implement IConnectionPointContainer, or the cast throws. Nothing is
 		/// looked up until the first handler is added.
 		/// </summary>
-		public _IStreamCollectorEvents_EventProvider(object connectionPointContainer_)
+		public _IStreamCollectorEvents_EventProvider(object connectionPointContainer)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer_;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
 		}
 
 		public void Dispose()

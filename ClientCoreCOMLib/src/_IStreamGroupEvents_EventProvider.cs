@@ -33,10 +33,10 @@ namespace ClientCoreCOMLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp;
-            tmp = null;
-            Guid tmp2;
-            tmp2 = new Guid(new byte[] {
+            IConnectionPoint point;
+            point = null;
+            Guid iID;
+            iID = new Guid(new byte[] {
                     3,
                     231,
                     254,
@@ -53,8 +53,8 @@ namespace ClientCoreCOMLib
                     76,
                     199,
                     165 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+            m_ConnectionPoint = point;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -51,7 +51,7 @@ namespace JalviTix
 			// stays null.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRefinterface, out tmpConnectionPoint);
 
-			m_ConnectionPoint = ((IConnectionPoint)tmpConnectionPoint);
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -117,7 +117,7 @@ namespace JalviTix
 			// m_ConnectionPoint stays null, so the next add calls Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRefinterface, out tmpConnectionPoint);
 
-			m_ConnectionPoint = ((IConnectionPoint)tmpConnectionPoint);
+			m_ConnectionPoint = tmpConnectionPoint;
 			// The list is recreated here, so helpers of a released connection point never mix with
 			// helpers of a new one.
 			m_aEventSinkHelpers = new ArrayList();
@@ -175,10 +175,10 @@ namespace JalviTix
 					// removing then does nothing.
 					if (m_aEventSinkHelpers != null)
 					{
-						// The count is taken before RemoveAt, so con is the number of helpers
+						// The count is taken before RemoveAt, so count is the number of helpers
 						// including the one being removed.
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							// Helpers created for other events hold null here and are skipped.
@@ -193,10 +193,10 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								// Example: with two helpers, the first remove sees con of 2 and
-								// keeps the connection point; the second sees con of 1 and
+								// Example: with two helpers, the first remove sees count of 2 and
+								// keeps the connection point; the second sees count of 1 and
 								// releases it.
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									// This releases the wrapper for the whole connection point,
@@ -211,7 +211,7 @@ namespace JalviTix
 								}
 
 								// The loop stops after one match, because RemoveAt shifted the
-								// list and con no longer matches its size.
+								// list and count no longer matches its size.
 								break;
 							}
 						}
@@ -259,8 +259,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_dblClickedDelegate != null) && helper.m_dblClickedDelegate.Equals(value))
@@ -270,7 +270,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -326,8 +326,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_mouseDownDelegate != null) && helper.m_mouseDownDelegate.Equals(value))
@@ -337,7 +337,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -393,8 +393,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_mouseUpDelegate != null) && helper.m_mouseUpDelegate.Equals(value))
@@ -404,7 +404,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -460,8 +460,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_mouseMoveDelegate != null) && helper.m_mouseMoveDelegate.Equals(value))
@@ -471,7 +471,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -527,8 +527,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_keyDownDelegate != null) && helper.m_keyDownDelegate.Equals(value))
@@ -538,7 +538,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -594,8 +594,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_keyUpDelegate != null) && helper.m_keyUpDelegate.Equals(value))
@@ -605,7 +605,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -661,8 +661,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_dragEnterDelegate != null) && helper.m_dragEnterDelegate.Equals(value))
@@ -672,7 +672,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -728,8 +728,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_dragLeaveDelegate != null) && helper.m_dragLeaveDelegate.Equals(value))
@@ -739,7 +739,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -795,8 +795,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_dragOverDelegate != null) && helper.m_dragOverDelegate.Equals(value))
@@ -806,7 +806,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -862,8 +862,8 @@ namespace JalviTix
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						int con = m_aEventSinkHelpers.Count;
-						for (int index = 0; index < con; index++)
+						int count = m_aEventSinkHelpers.Count;
+						for (int index = 0; index < count; index++)
 						{
 							_IWindowEvents_SinkHelper helper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
 							if ((helper.m_droppedDelegate != null) && helper.m_droppedDelegate.Equals(value))
@@ -873,7 +873,7 @@ namespace JalviTix
 
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-								if (con <= 1)
+								if (count <= 1)
 								{
 
 									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

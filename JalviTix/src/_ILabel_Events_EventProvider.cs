@@ -14,11 +14,11 @@ namespace JalviTix
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-			System.Guid g = new System.Guid(new byte[] { 0x86, 0xF4, 0xA7, 0xCA, 0x56, 0x42, 0x02,
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
+			System.Guid iID = new System.Guid(new byte[] { 0x86, 0xF4, 0xA7, 0xCA, 0x56, 0x42, 0x02,
 				0x4D, 0xA2, 0xB1, 0x95, 0xE2, 0xDD, 0x70, 0xAC, 0x46 }) ;
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
+			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}//end of function Init
 
@@ -69,7 +69,7 @@ namespace JalviTix
 						// Each helper holds exactly one delegate, so only helpers made by
 						// add_clicked can match. Delegates compare by target and method, so an
 						// equal new delegate also matches.
-						if( helper.m_clickedDelegate != null && helper.m_clickedDelegate.Equals (handler) != false)
+						if( helper.m_clickedDelegate != null && helper.m_clickedDelegate.Equals (handler))
 						{
 							// The helper leaves the list before Unadvise runs. If Unadvise throws,
 							// the list no longer holds the helper even though the source may still
@@ -140,7 +140,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_dblClickedDelegate != null && helper.m_dblClickedDelegate.Equals (handler) != false)
+						if( helper.m_dblClickedDelegate != null && helper.m_dblClickedDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -202,7 +202,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_mouseDownDelegate != null && helper.m_mouseDownDelegate.Equals (handler) != false)
+						if( helper.m_mouseDownDelegate != null && helper.m_mouseDownDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -264,7 +264,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_mouseUpDelegate != null && helper.m_mouseUpDelegate.Equals (handler) != false)
+						if( helper.m_mouseUpDelegate != null && helper.m_mouseUpDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -326,7 +326,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_mouseMoveDelegate != null && helper.m_mouseMoveDelegate.Equals (handler) != false)
+						if( helper.m_mouseMoveDelegate != null && helper.m_mouseMoveDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -388,7 +388,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_dragEnterDelegate != null && helper.m_dragEnterDelegate.Equals (handler) != false)
+						if( helper.m_dragEnterDelegate != null && helper.m_dragEnterDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -450,7 +450,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_dragLeaveDelegate != null && helper.m_dragLeaveDelegate.Equals (handler) != false)
+						if( helper.m_dragLeaveDelegate != null && helper.m_dragLeaveDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -512,7 +512,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_dragOverDelegate != null && helper.m_dragOverDelegate.Equals (handler) != false)
+						if( helper.m_dragOverDelegate != null && helper.m_dragOverDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -574,7 +574,7 @@ namespace JalviTix
 					for( int i = 0; i < helperCount; i ++)
 					{
 						_ILabel_Events_SinkHelper helper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-						if( helper.m_droppedDelegate != null && helper.m_droppedDelegate.Equals (handler) != false)
+						if( helper.m_droppedDelegate != null && helper.m_droppedDelegate.Equals (handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
