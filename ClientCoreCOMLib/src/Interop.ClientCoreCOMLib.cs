@@ -463,14 +463,14 @@ namespace ClientCoreCOMLib
         public int m_dwCookie;
 
         /// <summary>
-        /// The frame and flag are handed to the delegate as received. A sink without a delegate
+        /// The frame and decodeOnly are handed to the delegate as received. A sink without a delegate
         /// drops them.
         /// </summary>
-        public void frameReceived(IMicrophoneStream stream, AudioFrame frame, bool flag)
+        public void frameReceived(IMicrophoneStream stream, AudioFrame frame, bool decodeOnly)
         {
             if (this.m_frameReceivedDelegate != null)
             {
-                this.m_frameReceivedDelegate(stream, frame, flag);
+                this.m_frameReceivedDelegate(stream, frame, decodeOnly);
             }
         }
 
