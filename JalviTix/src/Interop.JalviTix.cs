@@ -41,17 +41,17 @@ namespace JalviTix
 		void Init()
 		{
 
-			IConnectionPoint tmpConnectionPoint = null;
+			IConnectionPoint point = null;
 
 			// These 16 bytes form the interface ID given to FindConnectionPoint; the container
 			// returns the connection point for that ID.
-			Guid tmpRefinterface = new Guid(new byte[] { 107, 234, 165, 194, 36, 57, 173, 79, 185, 8, 117, 26, 138, 198, 186, 216 });
+			Guid iID = new Guid(new byte[] { 107, 234, 165, 194, 36, 57, 173, 79, 185, 8, 117, 26, 138, 198, 186, 216 });
 
 			// If the container does not support the ID, this call throws and m_ConnectionPoint
 			// stays null.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRefinterface, out tmpConnectionPoint);
+			m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
 
-			m_ConnectionPoint = tmpConnectionPoint;
+			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -107,17 +107,17 @@ namespace JalviTix
 		void Init()
 		{
 
-			IConnectionPoint tmpConnectionPoint = null;
+			IConnectionPoint point = null;
 
 			// These 16 bytes form the ID of the events interface whose connection point is
 			// requested.
-			Guid tmpRefinterface = new Guid(new byte[] { 97, 185, 90, 173, 183, 68, 112, 78, 128, 94, 180, 51, 250, 101, 232, 169 });
+			Guid iID = new Guid(new byte[] { 97, 185, 90, 173, 183, 68, 112, 78, 128, 94, 180, 51, 250, 101, 232, 169 });
 
 			// If the object has no connection point for this ID, this call throws and
 			// m_ConnectionPoint stays null, so the next add calls Init again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpRefinterface, out tmpConnectionPoint);
+			m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
 
-			m_ConnectionPoint = tmpConnectionPoint;
+			m_ConnectionPoint = point;
 			// The list is recreated here, so helpers of a released connection point never mix with
 			// helpers of a new one.
 			m_aEventSinkHelpers = new ArrayList();
